@@ -1,0 +1,30 @@
+namespace AppCore.Models.SignUp
+{
+    /// <summary>
+    /// 活動設定連結到的類別與對象
+    /// </summary>
+    public class ActivityLinkTo
+    {
+        /// <summary>
+        /// Links a session and activity to a target by LinkType and ToKey.
+        /// </summary>
+        public int ActivityLinkToKey { get; set; } = default!;
+        public int ActivitySettingKey { get; set; } = default!;
+
+        public int ActivityKey { get; set; } = default!;
+        /// <summary>
+        /// 要連結到的Key
+        /// </summary>
+        public int ToKey { get; set; } = default!;
+        /// <summary>
+        /// 連結到的類別 1:城市 2:里程 3:行政中心對象 4:
+        /// LinkType = 3 => 以此為  年級	學校	性別	時間
+        /// </summary>
+        public int LinkType { get; set; } = default!;
+        /// <summary>
+        /// 排序
+        /// </summary>
+        public int SortBy { get; set; } = default!;
+
+    }
+}

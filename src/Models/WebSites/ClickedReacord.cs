@@ -1,0 +1,16 @@
+namespace AppCore.Models.WebSites
+{
+    public class ClickedReacord
+    {
+        public int ClickedReacordKey { get; set; }
+        public int ItemKey { get; set; }
+        /// <summary>
+        /// Date split into three ints, so date filters must match Year, Month and Day.
+        /// </summary>
+        public int Year { get; set; }
+        public int Month { get; set; }
+        public int Day { get; set; }
+        public int ClickTimes { get; set; }
+        public int FormType { get; set; }
+    }
+}

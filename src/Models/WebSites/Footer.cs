@@ -1,0 +1,53 @@
+using System;
+
+namespace AppCore.Models.WebSites
+{
+    //頁腳主設定
+    public class Footer
+    {
+        /// <summary>
+        /// 頁腳主設定Key
+        /// </summary>
+        public int FooterKey { get; set; }
+
+        /// <summary>
+        /// 頁腳主設定Id
+        /// </summary>
+        public System.Guid  FooterId { get; set; }
+
+        /// <summary>
+        /// 是否預設用
+        /// </summary>
+        public bool IsDefault { get; set; }
+
+        /// <summary>
+        /// 說明
+        /// </summary>
+        public string Desc { get; set; }
+
+        /// <summary>
+        /// 備用集合欄位
+        /// </summary>
+        public string BackUpCol { get; set; }
+
+        /// <summary>
+        /// 頁腳樣版
+        /// </summary>
+        public int BodyTemplateKey { get; set; }
+
+        /// <summary>
+        /// 樣式字串 CSS
+        /// </summary>
+        public string StyleStr { get; set; }
+
+        /// <summary>
+        /// Class字串 CSS
+        /// </summary>
+        public string ClassStr { get; set; }
+
+        /// <summary>
+        /// 語系ID
+        /// </summary>
+        public int LCID { get; set; }
+    }
+}

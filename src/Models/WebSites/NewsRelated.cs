@@ -1,0 +1,43 @@
+using System;
+
+namespace AppCore.Models.WebSites
+{
+    //最新消息關聯商品
+    public class NewsRelated
+    {
+        /// <summary>
+        /// 最新消息關聯商品Key
+        /// </summary>
+        public int NewsRelatedKey { get; set; }
+
+        /// <summary>
+        /// 最新消息關連Key
+        /// </summary>
+        public int NewsKey { get; set; }
+        /// <summary>
+        /// 商品屬性關聯ProductClassKey及商品關聯ProductKey
+        /// </summary>
+        public int RelationKey { get; set; }
+
+        /// <summary>
+        /// 可聯接的是ID 商品屬性關聯ProductClassId及商品關聯ProductId
+        /// </summary>
+        public System.Guid RelationId { get; set; }
+
+        /// <summary>
+        /// 聯接類別 0 = 商品屬性關聯ProductClassId ,1=商品關聯ProductId
+        /// </summary>
+        public int RelationType { get; set; }
+
+        /// <summary>
+        /// 排序
+        /// </summary>
+        public int SortBy { get; set; }
+
+        /// <summary>
+        /// 聯接名稱 反向參照
+        /// </summary>
+        public string RelationName { get; set; }
+    }
+
+}

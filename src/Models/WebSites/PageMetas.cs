@@ -1,0 +1,36 @@
+using AppCore.Models.ViewModel;
+using System;
+
+namespace AppCore.Models.WebSites
+{
+    /// <summary>
+    /// One meta string attached to a page, kept apart from the page's own meta fields.
+    /// </summary>
+    public class PageMetas
+    {
+        /// <summary>
+        ///  PageMetasKey 主要設定
+        /// </summary>
+        public int PageMetasKey { get; set; }
+
+        /// <summary>
+        /// PageMetasId
+        /// </summary>
+        public Guid PageMetasId { get; set; }
+
+        /// <summary>
+        ///  關聯頁面定義
+        /// </summary>
+        public int PageKey { get; set; }
+
+        /// <summary>
+        ///  Meta 字串
+        /// </summary>
+        public string MetaString { get; set; }
+
+        /// <summary>
+        ///  關聯頁面Id
+        /// </summary>
+        public int PageId { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+namespace AppCore.OutModels.GALVEVIA
+{
+    using Microsoft.EntityFrameworkCore;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+
+    /// <summary>
+    /// Quick-pick product lines keyed by BillNO and RowNO, with the same layout as
+    /// salPOSFastChoose1.
+    /// </summary>
+    [Table("salPOSFastChoose5")]
+    public class salPOSFastChoose5
+    {
+
+        [Key]
+        [StringLength(14)]
+        public string BillNO { get; set; }
+        [Key]
+        public short RowNO { get; set; }
+        public short SerNO { get; set; }
+
+        [Required]
+        [StringLength(40)]
+        public string ProdID { get; set; }
+
+        [Required]
+        [StringLength(8)]
+        public string SUnitId { get; set; }
+        public int UpdateKey { get; set; }
+        public int RowId { get; set; }
+    }
+}

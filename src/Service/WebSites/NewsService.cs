@@ -1,0 +1,236 @@
+using AppCore.Models.ActionModels;
+using AppCore.Context;
+using AppCore.Models.WebSites.Service;
+using AppCore.Models.Pelranexs;
+using Microsoft.EntityFrameworkCore.Update.Internal;
+using System.Collections.Generic;
+using static System.Net.Mime.MediaTypeNames;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Options;
+using System.Security.Cryptography;
+using Microsoft.Extensions.Logging;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Hosting;
+using Z.EntityFramework.Plus;
+using AppCore.Models.WebSites;
+using AppCore.Service.CtmPosts.Dtos;
+using AppCore.Service.CtmPosts.InterFaces;
+using AppCore.Service.WebSites.InterFaces;
+using System.Web;
+using System.Net;
+using Microsoft.AspNetCore.Components.Forms;
+
+namespace AppCore.Service.WebSites
+{
+    /// <summary>
+    /// Builds the HTML for news and topic cards, either as a column grid or as a carousel.
+    /// </summary>
+    public class NewsService : INewsService
+    {
+        private readonly AppCoreContext _context;
+
+        IWebHostEnvironment _webHostEnvironment;
+        Microsoft.Extensions.Logging.ILogger<NewsService> _logger;
+
+        public NewsService(AppCoreContext context,
+            Microsoft.AspNetCore.Hosting.IWebHostEnvironment webHostEnvironment,
+            Microsoft.Extensions.Logging.ILogger<NewsService> logger
+            )
+        {
+            _context = context;
+            _webHostEnvironment = webHostEnvironment;
+            _logger = logger;
+        }
+
+        #region -getNewsItem
+        /// <summary>
+        /// Every value put into the markup goes through this, so quotes and angle brackets in
+        /// titles, alt text or paths cannot break out of the single-quoted attributes. A null value
+        /// gives an empty string.
+        /// </summary>
+        private static string Html(object? value)
+        {
+            return WebUtility.HtmlEncode(value?.ToString()) ?? "";
+        }
+
+        /// <summary>
+        /// Returns an empty string for an empty list. The method writes back into data: a RowCount1
+        /// or RowCount2 of zero is changed to 1 on the caller's object.
+        /// </summary>
+        private string GetNewsItem(PageHtmlContent data, List<News> news)
+        {
+            string result = "";
+
+            foreach (var item in news)
+            {
+                string ntag = item.DataType == 0 ? "news" : "topic";
+                string path = $"/public/news/{item.NewsKey}/{item.NewsTitle}";
+
+                // The zero check is needed because both counts are divisors below, and 12 / 0
+                // would throw DivideByZeroException.
+                if (data.RowCount1 == 0)
+                {
+                    data.RowCount1 = 1;
+                }
+
+                if (data.RowCount2 == 0)
+                {
+                    data.RowCount2 = 1;
+                }
+
+                // Twelve-column grid width from cards per row, using integer division. A count of
+                // 3 gives col-4, 5 gives col-2 (two columns are left over), and anything above 12
+                // gives col-0.
+                int rawsize = 12 / data.RowCount2;
+                int rawsizeMd = 12 / data.RowCount1;
+
+                // Only the tag name is URL-encoded. NewsTitle in path and readMorePath goes in
+                // raw, so a title containing / or ? changes the route it points to.
+                string tagPath = $"/public/{ntag}/{item.NewsTagKey}/{WebUtility.UrlEncode(item.NewsTageName)}";
+                string readMorePath = $"/public/{ntag}/{item.NewsKey}/{item.NewsTitle}";
+
+                string img = "";
+
+                // Every image is emitted, in list order. Main images get product-image and all
+                // others get product-image-hover, so the stylesheet decides which one shows. More
+                // than one main image, or none at all, is passed through as is.
+                foreach (var i in item.Images)
+                {
+                    if (i.IsMain)
+                    {
+                        img += $"<img src='{Html(i.LoadPath)}' alt='{Html(i.Alt)}' class='product-image'>";
+                    }
+                    else
+                    {
+                        img += $"<img src='{Html(i.LoadPath)}' alt='{Html(i.Alt)}' class='product-image-hover'>";
+                    }
+                }
+
+                // The image link and the title link use path, which always has /public/news/ in
+                // it. Only the tag link and READ MORE use the news or topic segment.
+                result += $"<div class='col-{rawsize} col-md-{rawsizeMd}'>\n" +
+                $"                               <div class='product ed-style topic'>\n" +
+                $"                                    <figure class='product-media'>\n" +
+                $"                                        <a href='{Html(path)}'>\n" +
+                $"                                            {img}\n" +
+                $"                                        </a>\n" +
+
+                $"                                    </figure>\n" +
+                $"                                    <div class='entry-body'>\n" +
+                $"                                        <div class='entry-top'>\n" +
+                $"                                            <div class='entry-meta'>\n" +
+                $"                                                <span>{Html(item.NewsTitleExt1)}</span>{Html(item.NewsTitleExt2)}\n" +
+                $"                                            </div>\n" +
+                $"                                            <h3 class='entry-title'>\n" +
+                $"                                                <a href='{Html(path)}'>{Html(item.NewsTitle)}</a>\n" +
+                $"                                            </h3>\n" +
+                $"                                        </div>\n" +
+                $"                                        <div class='entry-bottom'>\n" +
+                $"                                            <div class='entry-cats'>\n" +
+                $"                                                <a href = '{Html(tagPath)}'> {Html(item.NewsTageName)} </a>\n" +
+                $"                                            </div>\n" +
+                $"                                            <a href='{Html(readMorePath)}' class='read-more'>READ MORE</a>\n" +
+                $"                                        </div>\n" +
+                $"                                    </div><!-- End.entry-body -->\n" +
+                $"                                </div>\n" +
+                $"                            </div>";
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Same card markup as GetNewsItem, without the grid column wrapper. data is not read here,
+        /// because the carousel options set items per width instead.
+        /// </summary>
+        private string GetOWLNewsItem(PageHtmlContent data, List<News> news)
+        {
+            // The data-owl-options attribute is single-quoted, so its JSON may contain double
+            // quotes only. A single quote inside it would end the attribute early. Responsive keys
+            // are minimum viewport widths in pixels; for example, 768 to 991 px shows 3 cards. An
+            // empty list still produces the empty carousel container.
+            string result = "<div class=\"owl-carousel owl-simple carousel-equal-height carousel-with-shadow\"\n" +
+                "                                 data-toggle=\"owl\" data-owl-options='{\n" +
+                "                                    \"nav\": false,\n" +
+                "                                    \"dots\": false,\n" +
+                "                                    \"margin\": 20,\n" +
+                "                                    \"loop\": false,\n" +
+                "                                    \"responsive\": {\n" +
+                "                                        \"0\": {\n" +
+                "                                            \"items\":1\n" +
+                "                                        },\n" +
+                "                                        \"480\": {\n" +
+                "                                            \"items\":2\n" +
+                "                                        },\n" +
+                "                                        \"768\": {\n" +
+                "                                            \"items\":3\n" +
+                "                                        },\n" +
+                "                                        \"992\": {\n" +
+                "                                            \"items\":4\n" +
+                "                                        },\n" +
+                "                                        \"1200\": {\n" +
+                "                                            \"items\":4,\n" +
+                "                                            \"nav\": true,\n" +
+                "                                            \"dots\": false\n" +
+                "                                        }\n" +
+                "                                    }\n" +
+                "                                }'>";
+
+            foreach (var item in news)
+            {
+                string ntag = item.DataType == 0 ? "news" : "topic";
+                string path = $"/public/news/{item.NewsKey}/{item.NewsTitle}";
+                string tagPath = $"/public/{ntag}/{item.NewsTagKey}/{WebUtility.UrlEncode(item.NewsTageName)}";
+                string readMorePath = $"/public/{ntag}/{item.NewsKey}/{item.NewsTitle}";
+
+                string img = "";
+
+                foreach (var i in item.Images)
+                {
+                    if (i.IsMain)
+                    {
+                        img += $"<img src='{Html(i.LoadPath)}' alt='{Html(i.Alt)}' class='product-image'>";
+                    }
+                    else
+                    {
+                        img += $"<img src='{Html(i.LoadPath)}' alt='{Html(i.Alt)}' class='product-image-hover'>";
+                    }
+                }
+
+                result += $"<div class='product ed-style topic'>\n" +
+                $"                                <figure class='product-media'>\n" +
+                $"                                <a href='{Html(path)}'>\n" +
+                $"                                    {img}\n" +
+                $"                                </a>\n" +
+                $"                           \n" +
+                $"                                </figure>\n" +
+                $"                                <div class='entry-body'>\n" +
+                $"                                    <div class='entry-top'>\n" +
+                $"                                        <div class='entry-meta'>\n" +
+                $"                                            <span>{Html(item.NewsTitleExt1)}</span>{Html(item.NewsTitleExt2)}\n" +
+                $"                                        </div>\n" +
+                $"                                        <h3 class='entry-title'>\n" +
+                $"                                            <a href='{Html(path)}'>{Html(item.NewsTitle)}</a>\n" +
+                $"                                        </h3>\n" +
+                $"                                    </div>\n" +
+                $"                                    <div class='entry-bottom'>\n" +
+                $"                                        <div class='entry-cats'>\n" +
+                $"                                            <a href = '{Html(tagPath)}'> {Html(item.NewsTageName)} </a>\n" +
+                $"                                        </div>\n" +
+                $"                                        <a href='{Html(readMorePath)}' class='read-more'>READ MORE</a>\n" +
+                $"                                    </div>\n" +
+                $"                                </div><!-- End.entry-body -->\n" +
+                $"                           </div>";
+            }
+
+            // Closes the carousel div opened in the initial string. It must come after every card
+            // has been appended.
+            result += "</div>";
+
+            return result;
+        }
+        #endregion
+    }
+}
