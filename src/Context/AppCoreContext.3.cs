@@ -1,11 +1,5 @@
 using AppCore.Models.Core;
 using AppCore.Models.Eip;
-using AppCore.Models.Notification;
-using AppCore.Models.Payroll;
-using AppCore.Models.QA;
-using AppCore.Models.Quiz;
-using AppCore.Models.Training;
-using AppCore.Models.Works;
 using Microsoft.AspNetCore.Identity.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore;
 

@@ -1,15 +1,8 @@
 using System.ComponentModel.DataAnnotations;
 using AppCore.Models.Core;
-using AppCore.Models.DDM;
-using AppCore.Models.Localizer;
-using AppCore.Models.Product;
-using AppCore.Models.Product.System;
 using Microsoft.AspNetCore.Identity.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore;
 using System.Reflection.Emit;
-using AppCore.Models.Product.HR;
-using AppCore.Models.Product.PM;
-using AppCore.Models.Product.EOffice;
 
 namespace AppCore.Context
 {

@@ -6,13 +6,8 @@ namespace AppCore.Models.Core
 {
     //快速連結
     [Table("Core_QuickLink")]
-    public class QuickLink
+    public partial class QuickLink
     {
-        /// <summary>
-        /// 快速連結的ID
-        /// </summary>
-        [Key]
-        public int QuickLinkId { get; set; }
         /// <summary>
         /// 快速連結的class(存放Css的類別名)
         /// </summary>
@@ -29,10 +24,6 @@ namespace AppCore.Models.Core
         /// 快速連結的icon的名稱(來源為BootStrap，故存放icon的名稱)
         /// </summary>
         public string QuickLinkIconName { get; set; } = "";
-        /// <summary>
-        /// 使用者識別碼
-        /// </summary>
-        public int UserInfoId { get; set; }
         /// <summary>
         /// 快速連結的功能名稱(因功能由Id去參照快速連結的功能架構，故直接存放名稱在此)
         /// </summary>

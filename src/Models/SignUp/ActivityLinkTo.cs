@@ -3,15 +3,10 @@ namespace AppCore.Models.SignUp
     /// <summary>
     /// 活動設定連結到的類別與對象
     /// </summary>
-    public class ActivityLinkTo
+    public partial class ActivityLinkTo
     {
-        /// <summary>
-        /// Links a session and activity to a target by LinkType and ToKey.
-        /// </summary>
-        public int ActivityLinkToKey { get; set; } = default!;
         public int ActivitySettingKey { get; set; } = default!;
 
-        public int ActivityKey { get; set; } = default!;
         /// <summary>
         /// 要連結到的Key
         /// </summary>

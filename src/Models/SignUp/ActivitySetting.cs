@@ -3,22 +3,10 @@ namespace AppCore.Models.SignUp
     /// <summary>
     /// 報名場次設定
     /// </summary>
-    public class ActivitySetting : Base
+    public partial class ActivitySetting : Base
     {
-        /// <summary>
-        /// Session of an activity with dates, times, limits and status.
-        /// </summary>
-        public int ActivitySettingKey { get; set; } = default!;
         public Guid ActivitySettingId { get; set; } = default!;
         public int ActivityKey { get; set; } = default!;
-        /// <summary>
-        /// 場次名字
-        /// </summary>
-        public string ActivitySettingName { get; set; } = default!;
-        /// <summary>
-        /// 設定編號
-        /// </summary>
-        public string ActivitySettingNo { get; set; } = default!;
         /// <summary>
         /// 活動開始日期
         /// </summary>
@@ -43,10 +31,6 @@ namespace AppCore.Models.SignUp
         /// 結束時間
         /// </summary>
         public TimeSpan? EndTime { get; set; } = default!;
-        /// <summary>
-        /// 狀態 0:進行中 1:開放報名 2:報名結束 3:已結束 4.課程關閉  NOExport
-        /// </summary>
-        public int StatusCode { get; set; } = default!;
 
         /// <summary>
         /// Maps StatusCode 0 to 4 to names; any other code gives "", never null.
@@ -87,14 +71,6 @@ namespace AppCore.Models.SignUp
         /// 每人報名次數 NOExport
         /// </summary>
         public int SignTimes { get; set; } = default!;
-        /// <summary>
-        /// 因僅有SelectList 以下非必要
-        /// </summary>
-        public string ProductionAreaName { get; set; } = default!;
-        /// <summary>
-        /// Current count, filled for lists.
-        /// </summary>
-        public int NowCount { get; set; } = default!;
 
     }
 }

@@ -7,7 +7,7 @@ namespace AppCore.Models.SignUp
     /// 活動報名總表。
     /// </summary>
     [Table("SignUp_SignUp")]
-    public class SignUp
+    public partial class SignUp
     {
         /// <summary>
         /// 系統給定的主索引鍵
@@ -58,20 +58,12 @@ namespace AppCore.Models.SignUp
         /// </summary>
         public int ActivityKey { get; set; }
 
-        /// <summary>
-        /// Display and view fields start filled with new empty objects, so views can read them
-        /// without null checks.
-        /// </summary>
-        [NotMapped]
-        public string OrderDetailKey { get; set; } = "";
         [NotMapped]
         public Activity Activity { get; set; } = new Activity();
         [NotMapped]
         public List<SignUpDetail> SignUpDetails { get; set; } = new List<SignUpDetail>();
         [NotMapped]
         public ActivitySetting ActivitySetting { get; set; } = new ActivitySetting();
-        [NotMapped]
-        public ActivityCharge ActivityCharge { get; set; } = new ActivityCharge();
         /// <summary>
         /// Image path of the activity for list display.
         /// </summary>
@@ -97,23 +89,13 @@ namespace AppCore.Models.SignUp
     /// 活動報名明細。
     /// </summary>
     [Table("SignUp_SignUpDetail")]
-    public class SignUpDetail
+    public partial class SignUpDetail
     {
         /// <summary>
         /// Display fields built from the stored values below; none are saved.
         /// </summary>
         [NotMapped]
         public string ChargeTypeName { get; set; } = "";
-        [NotMapped]
-        public string StrSignUpTime1 { get; set; } = "";
-        [NotMapped]
-        public string StrSignUpTime2 { get; set; } = "";
-        [NotMapped]
-        public string StrSignUpTime3 { get; set; } = "";
-        [NotMapped]
-        public string StrSignUpTime4 { get; set; } = "";
-        [NotMapped]
-        public string StrSignUpTime5 { get; set; } = "";
 
         /// <summary>
         /// Sort position of the charge for display.
@@ -177,19 +159,9 @@ namespace AppCore.Models.SignUp
     /// 活動。
     /// </summary>
     [Table("SignUp_Activity")]
-    public class Activity
+    public partial class Activity
     {
-        /// <summary>
-        /// 是否開啟價格區間如果有開啟，則價格調整為價格區間
-        /// </summary>
-        [NotMapped]
-        public bool PriceInterval { get; set; } = false;
 
-        /// <summary>
-        /// 浮動圖檔
-        /// </summary>
-        [NotMapped]
-        public List<ActivityImage> Images { get; set; } = new List<ActivityImage>();
         /// <summary>
         /// 圖檔顯示相對路徑
         /// </summary>
@@ -244,7 +216,7 @@ namespace AppCore.Models.SignUp
     /// 活動收費項目。
     /// </summary>
     [Table("SignUp_ActivityCharge")]
-    public class ActivityCharge
+    public partial class ActivityCharge
     {
         /// <summary>
         /// Quantity chosen in the form; starts at 1 and is not stored.
@@ -271,7 +243,7 @@ namespace AppCore.Models.SignUp
     /// 活動關連項目。
     /// </summary>
     [Table("SignUp_ActivityLinkTo")]
-    public class ActivityLinkTo
+    public partial class ActivityLinkTo
     {
         /// <summary>
         /// 系統給定的主索引鍵
@@ -292,7 +264,7 @@ namespace AppCore.Models.SignUp
     /// 活動設定。
     /// </summary>
     [Table("SignUp_ActivitySetting")]
-    public class ActivitySetting
+    public partial class ActivitySetting
     {
         /// <summary>
         /// 系統給定的主索引鍵
@@ -371,17 +343,13 @@ namespace AppCore.Models.SignUp
         /// </summary>
         [NotMapped]
         public int NowCount { get; set; } = 0;
-        /// <summary>
-        /// 狀態識別碼，名稱
-        /// </summary>
-        public string StatusCodeName { get; set; } = "";
 
     }
     /// <summary>
     /// 活動圖片檔
     /// </summary>
     [Table("SignUp_ActivityImage")]
-    public class ActivityImage
+    public partial class ActivityImage
     {
         /// <summary>
         /// Only the four fields up to ImageType are stored; the rest are copied from the file.

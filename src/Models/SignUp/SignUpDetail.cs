@@ -3,22 +3,13 @@ namespace AppCore.Models.SignUp
     /// <summary>
     /// One signed-up person under a SignUp, linked by key and Id.
     /// </summary>
-    public class SignUpDetail : Base
+    public partial class SignUpDetail : Base
     {
-        public int SignUpDetailKey { get; set; } = default!;
         public Guid SignUpDetailId { get; set; } = default!;
-        /// <summary>
-        /// 報名Key
-        /// </summary>
-        public int SignUpKey { get; set; } = default!;
         /// <summary>
         /// 報名的Key
         /// </summary>
         public Guid SignUpId { get; set; } = default!;
-        /// <summary>
-        /// 價格策略 
-        /// </summary>
-        public int ActivityChargeKey { get; set; } = default!;
         /// <summary>
         /// 報名場次Key
         /// </summary>
@@ -29,57 +20,14 @@ namespace AppCore.Models.SignUp
         [Obsolete("廢棄")]
         public int PeopleCount { get; set; } = default!;
         /// <summary>
-        /// 姓名
-        /// </summary>
-        public string SignUpName { get; set; } = default!;
-        /// <summary>
-        /// 權限開放Content
-        /// </summary>
-        public string? SignUpContent { get; set; } = default!;
-        /// <summary>
-        /// 聯絡電話
-        /// </summary>
-        public string SignUpPhone { get; set; } = default!;
-        /// <summary>
         /// 生日
         /// </summary>
         public DateTime? BirthDay { get; set; }
-        /// <summary>
-        /// 身分證
-        /// </summary>
-        public string SignUpPid { get; set; } = default!;
-        /// <summary>
-        /// 報名時間1
-        /// </summary>
-        public DateTime? SignUpTime1 { get; set; } = default!;
-        /// <summary>
-        /// 報名時間2
-        /// </summary>
-        public DateTime? SignUpTime2 { get; set; } = default!;
-        /// <summary>
-        /// 報名時間3
-        /// </summary>
-        public DateTime? SignUpTime3 { get; set; } = default!;
-        /// <summary>
-        /// 報名時間4
-        /// </summary>
-        public DateTime? SignUpTime4 { get; set; } = default!;
-        /// <summary>
-        /// 報名時間5
-        /// </summary>
-        public DateTime? SignUpTime5 { get; set; } = default!;
-        /// <summary>
-        /// 因僅有SelectList 以下非必要
-        /// </summary>
-        public string ChargeTypeName { get; set; } = default!;
-        /// <summary>
-        /// 排序 ，後端查詢ActivityKey
-        /// </summary>
-        public int ChargeSortBy { get; set; } = default!;
       
         /// <summary>
         /// UI用
         /// </summary>
+        [NotMapped]
         public string? StrSignUpTime1 { get
             {
                 // Null gives "", and DateTime.MinValue also gives "" so default dates show as
@@ -101,6 +49,7 @@ namespace AppCore.Models.SignUp
         /// <summary>
         /// Same rule as StrSignUpTime1, for SignUpTime2.
         /// </summary>
+        [NotMapped]
         public string? StrSignUpTime2
         {
             get
@@ -120,6 +69,7 @@ namespace AppCore.Models.SignUp
         /// <summary>
         /// Same rule, for SignUpTime3.
         /// </summary>
+        [NotMapped]
         public string? StrSignUpTime3
         {
             get
@@ -139,6 +89,7 @@ namespace AppCore.Models.SignUp
         /// <summary>
         /// Same rule, for SignUpTime4.
         /// </summary>
+        [NotMapped]
         public string? StrSignUpTime4
         {
             get
@@ -158,6 +109,7 @@ namespace AppCore.Models.SignUp
         /// <summary>
         /// Same rule, for SignUpTime5.
         /// </summary>
+        [NotMapped]
         public string? StrSignUpTime5
         {
             get

@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 輪播template。
     /// </summary>
     [Table("WebSites_BannerTemplate")]
-    public class BannerTemplate
+    public partial class BannerTemplate
     {
         /// <summary>
         /// 系統編號。
@@ -40,7 +40,7 @@ namespace AppCore.Models.WebSites
     /// 輪播牆。
     /// </summary>
     [Table("WebSites_Banners")]
-    public class Banners
+    public partial class Banners
     {
         /// <summary>
         /// 系統編號。
@@ -66,7 +66,7 @@ namespace AppCore.Models.WebSites
     /// 輪播內容。
     /// </summary>
     [Table("WebSites_BannerItems")]
-    public class BannerItems
+    public partial class BannerItems
     {
         /// <summary>
         /// File display fields copied from the image record; none are stored.
@@ -122,13 +122,8 @@ namespace AppCore.Models.WebSites
     /// 輪播與頁面的對應檔。
     /// </summary>
     [Table("WebSites_BannerForPages")]
-    public class BannerForPages
+    public partial class BannerForPages
     {
-        /// <summary>
-        /// 系統編號。
-        /// </summary>
-        [Key]
-        public int BannerForPagesId { get; set; }
         /// <summary>
         /// 頁面編號。
         /// </summary>

@@ -2,19 +2,13 @@ using System;
 
 namespace AppCore.Models.WebSites
 {
-    public class Banners : Base
+    public partial class Banners : Base
     {
-        public int BannerKey { get; set; }
         public Guid BannerId { get; set; }
-        public string BannerName { get; set; }
         /// <summary>
         /// LCID and PageGroupType are plain ints; no range is enforced here.
         /// </summary>
         public int PageGroupType { get; set; }
-        /// <summary>
-        /// 语言
-        /// </summary>
-        public int LCID { get; set; }
         /// <summary>
         /// 是否是系统默认的Banner图片，如果是，则在没有被设置的情况下，还是会加载。
         /// </summary>

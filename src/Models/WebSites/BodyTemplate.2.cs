@@ -8,7 +8,7 @@ namespace AppCore.Models.WebSites
     /// 此模板將提供給網頁作為頁面瀏覽使用，且供各式排版格式呈現呈現給一般訪客瀏覽。
     /// </summary>
     [Table("WebSites_BodyTemplate")]
-    public class BodyTemplate
+    public partial class BodyTemplate
     {
         /// <summary>
         /// 系統編號。

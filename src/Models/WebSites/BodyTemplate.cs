@@ -5,18 +5,9 @@ namespace AppCore.Models.WebSites
     /// <summary>
     /// Unlike the banner classes, this has no Base, so it carries no audit fields.
     /// </summary>
-    public class BodyTemplate
+    public partial class BodyTemplate
     {
-        public int BodyTemplateKey { get; set; }
         public Guid BodyTemplateId { get; set; }
-        public string BodyTemplateHtmlStart { get; set; }
-        public string BodyTemplateHtmlEnd { get; set; }
-        public string BodyTemplateDesc { get; set; }
-        /// <summary>
-        /// Second start/end pair, held apart from the main pair; any of these strings may be null.
-        /// </summary>
-        public string SubBodyTemplateHtmlStart { get; set; }
-        public string SubBodyTemplateHtmlEnd { get; set; }
         public int JsOnInitKey { get; set; }
         public bool IsActive { get; set; }
         /// <summary>

@@ -8,7 +8,7 @@ namespace AppCore.Models.WebSites
     /// 麵包屑template。
     /// </summary>
     [Table("WebSites_BreadcrumbsTemplate")]
-    public class BreadcrumbsTemplate
+    public partial class BreadcrumbsTemplate
     {
         /// <summary>
         /// 麵包屑template。

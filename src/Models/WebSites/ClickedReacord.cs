@@ -1,8 +1,7 @@
 namespace AppCore.Models.WebSites
 {
-    public class ClickedReacord
+    public partial class ClickedReacord
     {
-        public int ClickedReacordKey { get; set; }
         public int ItemKey { get; set; }
         /// <summary>
         /// Date split into three ints, so date filters must match Year, Month and Day.

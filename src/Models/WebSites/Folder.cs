@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 資料夾。
     /// </summary>
     [Table("WebSites_Folders")]
-    public class Folders
+    public partial class Folders
     {
         /// <summary>
         /// 系統編號。
@@ -81,7 +81,7 @@ namespace AppCore.Models.WebSites
     /// 資料夾對應的模組
     /// </summary>
     [Table("WebSites_FolderToModule")]
-    public class FolderToModule
+    public partial class FolderToModule
     {
         /// <summary>
         /// 系統編號。

@@ -3,22 +3,14 @@ using System;
 namespace AppCore.Models.WebSites
 {
     // 資料夾和指定模組中間表
-    public class FolderToModule : Base
+    public partial class FolderToModule : Base
     {
-        /// <summary>
-        /// 資源庫關聯模組表Key
-        /// </summary>
-        public int  FolderToModuleKey { get; set; }
 
         /// <summary>
         /// 資源庫關聯模組表Id
         /// </summary>
         public System.Guid FolderToModuleId { get; set; }
 
-        /// <summary>
-        /// 資料夾Key
-        /// </summary>
-        public int FolderKey { get; set; }
 
         /// <summary>
         /// 資料夾ID

@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 頁尾選項。
     /// </summary>
     [Table("WebSites_Footer")]
-    public class Footer
+    public partial class Footer
     {
         /// <summary>
         /// 系統編號。

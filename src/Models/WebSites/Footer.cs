@@ -3,12 +3,8 @@ using System;
 namespace AppCore.Models.WebSites
 {
     //頁腳主設定
-    public class Footer
+    public partial class Footer
     {
-        /// <summary>
-        /// 頁腳主設定Key
-        /// </summary>
-        public int FooterKey { get; set; }
 
         /// <summary>
         /// 頁腳主設定Id
@@ -20,15 +16,7 @@ namespace AppCore.Models.WebSites
         /// </summary>
         public bool IsDefault { get; set; }
 
-        /// <summary>
-        /// 說明
-        /// </summary>
-        public string Desc { get; set; }
 
-        /// <summary>
-        /// 備用集合欄位
-        /// </summary>
-        public string BackUpCol { get; set; }
 
         /// <summary>
         /// 頁腳樣版
@@ -45,9 +33,5 @@ namespace AppCore.Models.WebSites
         /// </summary>
         public string ClassStr { get; set; }
 
-        /// <summary>
-        /// 語系ID
-        /// </summary>
-        public int LCID { get; set; }
     }
 }

@@ -3,12 +3,8 @@ using System;
 namespace AppCore.Models.WebSites
 {
     // 折價券提領申請主要紀錄
-    public class GiftVoucherApplyMaster : Base
+    public partial class GiftVoucherApplyMaster : Base
     {
-        /// <summary>
-        /// 折價券申請Key
-        /// </summary>
-        public int GiftVoucherApplyMasterKey { get; set; }
 
         /// <summary>
         /// 折價券申請Id
@@ -25,30 +21,10 @@ namespace AppCore.Models.WebSites
         /// </summary>
         public int MemberKey { get; set; }
 
-        /// <summary>
-        /// 申請提領的金額
-        /// </summary>
-        public decimal ApplyGiftVoucherApply { get; set; }
 
-        /// <summary>
-        /// 提領金額的銀行帳號
-        /// </summary>
-        public string BankNo { get; set; }
 
-        /// <summary>
-        /// 銀行名稱
-        /// </summary>
-        public string BankName { get; set; }
 
-        /// <summary>
-        /// 帳號名稱
-        /// </summary>
-        public string AccountNo { get; set; }
 
-        /// <summary>
-        /// 戶名
-        /// </summary>
-        public string AccountName { get; set; }
 
         /// <summary>
         /// 會員是否以確認
@@ -66,11 +42,6 @@ namespace AppCore.Models.WebSites
         public DateTime? TransTime { get; set; }
 
         /// <summary>
-        /// Verification code for this payout request, checked together with the time it was issued
-        /// and its expiry.
-        /// </summary>
-        public string CAPTCHA { get; set; }
-        /// <summary>
         /// Null until a code has been issued for this request.
         /// </summary>
         public DateTime? CAPTCHADateTime { get; set; }
@@ -79,16 +50,12 @@ namespace AppCore.Models.WebSites
         /// </summary>
         public DateTime CAPTCHALimitedDateTime { get; set; }
 
-        /// <summary>
-        /// Display name of the member, filled in for listings rather than stored on the request
-        /// itself.
-        /// </summary>
-        public string MemberName { get; set; }
 
         /// <summary>
         /// Turns StateCode into its display label; any code outside 0, 1, 2, 3 and -1 gives an
         /// empty string, so adding a state means adding a case here too.
         /// </summary>
+        [NotMapped]
         public string StatusName
         {
             get

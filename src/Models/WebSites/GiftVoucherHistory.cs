@@ -5,21 +5,13 @@ using System.Collections.Generic;
 namespace AppCore.Models.WebSites
 {
     //折價券異動
-    public  class GiftVoucherHistory: Base
+    public  partial class GiftVoucherHistory: Base
     {
-        /// <summary>
-        /// 折價券異動記錄Key
-        /// </summary>
-        public int GiftVoucherHistoryKey { get; set; }
         /// <summary>
         /// 折價券異動記錄Id
         /// </summary>
         public System.Guid GiftVoucherHistoryId { get; set; }
 
-        /// <summary>
-        /// 折價券異動項目
-        /// </summary>
-        public decimal GiftVoucherAmount { get; set; }
 
         /// <summary>
         /// 生效日期
@@ -57,23 +49,14 @@ namespace AppCore.Models.WebSites
         /// </summary>
         public int GiftVoucherDay { get; set; }
 
-        /// <summary>
-        /// 原因
-        /// </summary>
-        public string GiveReason { get; set; }
 
-        /// <summary>
-        /// Kept as a string here, unlike the DateTime birthday on MemberGroupDetail, so it is shown
-        /// as given.
-        /// </summary>
-        public string BirthDay { get; set; }
 
-        public string MemberName { get; set; }
 
         /// <summary>
         /// Turns HistoryType into its label (0 add, 1 use, 2 payout); any other value gives an
         /// empty string.
         /// </summary>
+        [NotMapped]
         public string HistoryTypeName
         {
             get {
@@ -99,17 +82,7 @@ namespace AppCore.Models.WebSites
             }
 
 
-        public string OrderNumber { get; set; }
-        public string BackReason { get; set; }
 
-        /// <summary>
-        /// Starts as an empty list so callers can add debits without a null check.
-        /// </summary>
-        public List<GiftVoucherDebitHistory> GiftVoucherDebitHistories { get; set; } = new List<GiftVoucherDebitHistory>();
 
-        /// <summary>
-        /// 顯示折價券被使用和申請細節
-        /// </summary>
-        public bool IsShowDetail { get; set; }
     }
 }

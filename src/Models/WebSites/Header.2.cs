@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 頁首選項。
     /// </summary>
     [Table("WebSites_Header")]
-    public class Header
+    public partial class Header
     {
         /// <summary>
         /// 系統編號。

@@ -3,12 +3,8 @@ using System;
 namespace AppCore.Models.WebSites
 {
     // 表頭HTML設計
-    public class Header
+    public partial class Header
     {
-        /// <summary>
-        /// 表頭主設定Key
-        /// </summary>
-        public int HeaderKey { get; set; }
         /// <summary>
         /// 表頭主設定Id
         /// </summary>
@@ -17,10 +13,6 @@ namespace AppCore.Models.WebSites
         /// 是否預設用
         /// </summary>
         public bool IsDefault { get; set; }
-        /// <summary>
-        /// 說明
-        /// </summary>
-        public string Desc { get; set; }
 
         /// <summary>
         /// 表頭樣版
@@ -34,9 +26,5 @@ namespace AppCore.Models.WebSites
         /// Class字串 CSS
         /// </summary>
         public string ClassStr { get; set; }
-        /// <summary>
-        /// 語系ID
-        /// </summary>
-        public int LCID { get; set; }
     }
 }

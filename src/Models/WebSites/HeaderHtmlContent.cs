@@ -3,21 +3,13 @@ using System;
 namespace AppCore.Models.WebSites
 {
     //表頭內容設計
-    public class HeaderHtmlContent : Base
+    public partial class HeaderHtmlContent : Base
     {
-        /// <summary>
-        /// 表頭樣版Key
-        /// </summary>
-        public int HeaderHtmlContentKey { get; set; }
         /// <summary>
         /// 表頭樣版Id
         /// </summary>
         public System.Guid HeaderHtmlContentId { get; set; }
 
-        /// <summary>
-        /// 表頭主設定Key
-        /// </summary>
-        public int HeaderKey { get; set; }
 
         /// <summary>
         /// 表頭主設定Id
@@ -29,19 +21,11 @@ namespace AppCore.Models.WebSites
         /// </summary>
         public int SortBy { get; set; }
 
-        /// <summary>
-        /// 版面標籤
-        /// </summary>
-        public string SectionTag { get; set; }
 
         /// <summary>
         ///  banner
         /// </summary>
         public System.Guid? BannerId { get; set; }
-        /// <summary>
-        /// 表頭內容字串
-        /// </summary>
-        public string HeaderContentString { get; set; }
 
     }
 }

@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 投資人分類。
     /// </summary>
     [Table("WebSites_InvestorsClass")]
-    public class InvestorsClass
+    public partial class InvestorsClass
     {
         /// <summary>
         /// 系統編號。
@@ -79,7 +79,7 @@ namespace AppCore.Models.WebSites
     /// 投資人類型。
     /// </summary>
     [Table("WebSites_Investors")]
-    public class Investors
+    public partial class Investors
     {
         /// <summary>
         /// 系統編號。
@@ -163,7 +163,7 @@ namespace AppCore.Models.WebSites
     /// 投資人顯示的內容。
     /// </summary>
     [Table("WebSites_InvestorsExtend")]
-    public class InvestorsExtend
+    public partial class InvestorsExtend
     {
         /// <summary>
         /// 系統編號。

@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 程式片段。
     /// </summary>
     [Table("WebSites_JsOnInit")]
-    public class JsOnInit
+    public partial class JsOnInit
     {
         /// <summary>
         /// 關鍵字。

@@ -8,7 +8,7 @@ namespace AppCore.Models.WebSites
     /// 不需介面，由點擊連結編輯和維護。
     /// </summary>
     [Table("WebSites_KeyWords")]
-    public class KeyWords
+    public partial class KeyWords
     {
         /// <summary>
         /// 關鍵字。

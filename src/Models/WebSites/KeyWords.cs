@@ -5,12 +5,8 @@ namespace AppCore.Models.WebSites
     /// <summary>
     /// Holds a single keyword string.
     /// </summary>
-    public class KeyWords
+    public partial class KeyWords
     {
-        /// <summary>
-        /// 關鍵字
-        /// </summary>
-        public string KeyWord { get; set; }
 
     }
 }

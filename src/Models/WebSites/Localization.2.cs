@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 語系對應檔。
     /// </summary>
     [Table("WebSites_Localization")]
-    public class Localization
+    public partial class Localization
     {
         /// <summary>
         /// 系統編號

@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 會員群組
     /// </summary>
     [Table("WebSites_MemberGroup")]
-    public class MemberGroup
+    public partial class MemberGroup
     {
         /// <summary>
         /// 會員群組唯一碼
@@ -40,7 +40,7 @@ namespace AppCore.Models.WebSites
     /// One row per member in a group.
     /// </summary>
     [Table("WebSites_MemberGroupDetail")]
-    public class MemberGroupDetail
+    public partial class MemberGroupDetail
     {
         /// <summary>
         /// 明細唯一碼
@@ -51,10 +51,6 @@ namespace AppCore.Models.WebSites
         /// 會員群組名稱
         /// </summary>
         public int MemberGroupKey { get; set; }
-        /// <summary>
-        /// 會員帳號
-        /// </summary>
-        public int MemberInfoId { get; set; }
         /// <summary>
         /// Joined from the member profile for display only.
         /// </summary>

@@ -7,20 +7,12 @@ namespace AppCore.Models.WebSites
     /// Links one member to one group by both key and Id, and carries member name, birthday and
     /// sign-up time for display; both dates may be null.
     /// </summary>
-    public class MemberGroupDetail : Base
+    public partial class MemberGroupDetail : Base
     {
-        /// <summary>
-        /// 會員群組子集key
-        /// </summary>
-        public int MemberGroupDetailKey { get; set; }
         /// <summary>
         /// 會員群組子集ID
         /// </summary>
         public Guid MemberGroupDetailId { get; set; }
-        /// <summary>
-        /// 會員群組Key
-        /// </summary>
-        public int MemberGroupKey { get; set; }
         /// <summary>
         /// 會員群組ID
         /// </summary>
@@ -29,18 +21,6 @@ namespace AppCore.Models.WebSites
         /// 會員Key
         /// </summary>
         public int MemberKey { get; set; }
-        /// <summary>
-        /// 會員格式姓名
-        /// </summary>
-        public string MemberName { get; set; }
-        /// <summary>
-        /// 生日
-        /// </summary>
-        public DateTime? BirthDay { get; set; }
-        /// <summary>
-        /// 註冊時間
-        /// </summary>
-        public DateTime? CreatedDate { get; set; }
         /// <summary>
         /// 會員ID
         /// </summary>

@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 網站地圖。
     /// </summary>
     [Table("WebSites_MenuTemplate")]
-    public class MenuTemplate
+    public partial class MenuTemplate
     {
         /// <summary>
         /// 系統編號。

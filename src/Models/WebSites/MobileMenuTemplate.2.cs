@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 手機版選單範本。
     /// </summary>
     [Table("WebSites_MobileMenuTemplate")]
-    public class MobileMenuTemplate
+    public partial class MobileMenuTemplate
     {
         /// <summary>
         /// 系統編號。

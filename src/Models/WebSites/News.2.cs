@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 最新文章
     /// </summary>
     [Table("WebSites_News")]
-    public class News
+    public partial class News
     {
         /// <summary>
         /// 系統編號。
@@ -84,8 +84,6 @@ namespace AppCore.Models.WebSites
         [NotMapped]
         public string HtmlContent { get; set; }
         [NotMapped]
-        public int NewsTagId { get; set; }
-        [NotMapped]
         public string NewsTageName { get; set; }
         [NotMapped]
         public byte[] FileContent { get; set; }
@@ -99,19 +97,7 @@ namespace AppCore.Models.WebSites
         public string Title { get; set; }
         [NotMapped]
         public string Alt { get; set; }
-        [NotMapped]
-        public List<NewsImage> Images { get; set; }
         
-        /// <summary>
-        /// Tag keywords joined as text for display; starts empty.
-        /// </summary>
-        [NotMapped]
-        public string TagKeyWords { get; set; } = "";
-        /// <summary>
-        /// Computed URL title for links.
-        /// </summary>
-        [NotMapped]
-        public string GetUrlTitle { get; set; }
         /// <summary>
         /// 多國語系的 key 值
         /// </summary>
@@ -122,7 +108,7 @@ namespace AppCore.Models.WebSites
     /// 文章長描述
     /// </summary>
     [Table("WebSites_NewItemContent")]
-    public class NewItemContent
+    public partial class NewItemContent
     {
         /// <summary>
         /// 系統編號。
@@ -143,7 +129,7 @@ namespace AppCore.Models.WebSites
     /// 浮動的最新文章浮動圖檔
     /// </summary>
     [Table("WebSites_NewsImage")]
-    public class NewsImage
+    public partial class NewsImage
     {
         /// <summary>
         /// 系統編號。
@@ -210,7 +196,7 @@ namespace AppCore.Models.WebSites
     ///  浮動的最新文章浮動圖檔模板
     /// </summary>
     [Table("WebSites_NewsListTemplate")]
-    public class NewsListTemplate
+    public partial class NewsListTemplate
     {
         /// <summary>
         /// 系統編號。
@@ -231,7 +217,7 @@ namespace AppCore.Models.WebSites
     /// 該檔案關連的網頁編號
     /// </summary>
     [Table("WebSites_NewsRelated")]
-    public class NewsRelated
+    public partial class NewsRelated
     {
         /// <summary>
         /// 系統編號。

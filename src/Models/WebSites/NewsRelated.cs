@@ -3,17 +3,9 @@ using System;
 namespace AppCore.Models.WebSites
 {
     //最新消息關聯商品
-    public class NewsRelated
+    public partial class NewsRelated
     {
-        /// <summary>
-        /// 最新消息關聯商品Key
-        /// </summary>
-        public int NewsRelatedKey { get; set; }
 
-        /// <summary>
-        /// 最新消息關連Key
-        /// </summary>
-        public int NewsKey { get; set; }
         /// <summary>
         /// 商品屬性關聯ProductClassKey及商品關聯ProductKey
         /// </summary>
@@ -34,10 +26,6 @@ namespace AppCore.Models.WebSites
         /// </summary>
         public int SortBy { get; set; }
 
-        /// <summary>
-        /// 聯接名稱 反向參照
-        /// </summary>
-        public string RelationName { get; set; }
     }
 
 }

@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 最新文章標籤。
     /// </summary>
     [Table("WebSites_NewsTag")]
-    public class NewsTag
+    public partial class NewsTag
     {
         /// <summary>
         /// 系統編號。
@@ -75,11 +75,6 @@ namespace AppCore.Models.WebSites
         /// 0:News資料表;1:FAQ問答集
         /// </summary>
         public int DataType { get; set; } = 0;
-        /// <summary>
-        /// Breadcrumb HTML, parent tag name, content and articles are built per request.
-        /// </summary>
-        [NotMapped]
-        public string BreadcrumbsContent { get; set; }
         [NotMapped]
         public string PNewsTagName { get; set; }
         [NotMapped]
@@ -95,7 +90,7 @@ namespace AppCore.Models.WebSites
     /// 最新文章資料標籤。
     /// </summary>
     [Table("WebSites_NewsDataTag")]
-    public class NewsDataTag
+    public partial class NewsDataTag
     {
         /// <summary>
         /// 系統編號。

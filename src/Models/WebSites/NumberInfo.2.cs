@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 前端使用者帳號檔。
     /// </summary>
     [Table("WebSites_NumberInfo")]
-    public class NumberInfo
+    public partial class NumberInfo
     {
         /// <summary>
         /// 系統編號。
@@ -62,10 +62,6 @@ namespace AppCore.Models.WebSites
         /// Birthday is kept as text, not a date.
         /// </summary>
         public string BirthDay { get; set; } = "";
-        /// <summary>
-        /// Gender is a flag; its display text is built into GenderName.
-        /// </summary>
-        public bool Gender { get; set; } = false;
         public string Fax { get; set; } = "";
         public string Fax2 { get; set; } = "";
         public string Comment { get; set; } = "";
@@ -88,21 +84,6 @@ namespace AppCore.Models.WebSites
         [NotMapped]
         public decimal GiftVoucherAmount { get; set; } = 0;
         /// <summary>
-        /// Full address assembled from city, zone and address.
-        /// </summary>
-        [NotMapped]
-        public string CompleteAddress { get; set; } = "";
-        /// <summary>
-        /// Text form of the Gender flag.
-        /// </summary>
-        [NotMapped]
-        public string GenderName { get; set; } = "";
-        /// <summary>
-        /// Group id and name joined from member group tables.
-        /// </summary>
-        [NotMapped]
-        public int MemberGroupId { get; set; } = 0;
-        /// <summary>
         /// Name of the member group.
         /// </summary>
         [NotMapped]
@@ -113,7 +94,7 @@ namespace AppCore.Models.WebSites
     /// 購物金。
     /// </summary>
     [Table("WebSites_GiftVoucher")]
-    public class GiftVoucher
+    public partial class GiftVoucher
     {
         /// <summary>
         /// 系統編號。
@@ -134,7 +115,7 @@ namespace AppCore.Models.WebSites
     /// 購物金申請主檔。
     /// </summary>
     [Table("WebSites_GiftVoucherApplyMaster")]
-    public class GiftVoucherApplyMaster
+    public partial class GiftVoucherApplyMaster
     {
         /// <summary>
         /// 系統編號。
@@ -199,8 +180,6 @@ namespace AppCore.Models.WebSites
         /// </summary>
         [NotMapped]
         public string MemberName { get; set; } = "";
-        [NotMapped]
-        public string StatusName { get; set; } = "";
         /// <summary>
         /// Captcha entered with the request; mapped out here even though the fluent setup also
         /// gives it a length.
@@ -218,17 +197,13 @@ namespace AppCore.Models.WebSites
     /// 購物金歷程。
     /// </summary>
     [Table("WebSites_GiftVoucherHistory")]
-    public class GiftVoucherHistory
+    public partial class GiftVoucherHistory
     {
         /// <summary>
         /// 系統編號。
         /// </summary>
         [Key]
         public int GiftVoucherHistoryKey { get; set; }
-        /// <summary>
-        /// 購物金歷程
-        /// </summary>
-        public int HistoryType { get; set; } = 0;
         /// <summary>
         /// 狀況描述
         /// </summary>
@@ -249,11 +224,6 @@ namespace AppCore.Models.WebSites
         /// 使用者編號。
         /// </summary>
         public int MemberInfoId { get; set; }
-        /// <summary>
-        /// Display fields built from the history row and related orders.
-        /// </summary>
-        [NotMapped]
-        public string HistoryTypeName { get; set; } = "";
         [NotMapped]
         public string MemberName { get; set; } = "";
         [NotMapped]
@@ -273,17 +243,13 @@ namespace AppCore.Models.WebSites
     /// 購物金抵扣購物歷程。
     /// </summary>
     [Table("WebSites_GiftVoucherDebitHistory")]
-    public class GiftVoucherDebitHistory
+    public partial class GiftVoucherDebitHistory
     {
         /// <summary>
         /// 系統編號。
         /// </summary>
         [Key]
         public int GiftVoucherDebitHistoryKey { get; set; }
-        /// <summary>
-        /// 購物金歷程編號
-        /// </summary>
-        public int GiftVoucherHistoryId { get; set; } = 0;
         /// <summary>
         /// 購物金抵扣金額
         /// </summary>
@@ -313,7 +279,7 @@ namespace AppCore.Models.WebSites
     /// 點擊的詳細記錄。
     /// </summary>
     [Table("WebSites_ClickedReacord")]
-    public class ClickedReacord
+    public partial class ClickedReacord
     {
         /// <summary>
         /// 系統編號。

@@ -7,109 +7,24 @@ namespace AppCore.Models.WebSites
     /// Member profile with contact fields, a second contact set used for vendor accounts, reset
     /// code data and a voucher balance.
     /// </summary>
-    public class NumberInfo :Base
+    public partial class NumberInfo :Base
     {
-        /// <summary>
-        /// 會員Key
-        /// </summary>
-        public int NumberInfoKey { get; set; }
         /// <summary>
         /// 會員ID
         /// </summary>
         public System.Guid NumberInfoId { get; set; }
         /// <summary>
-        /// 認證碼
-        /// </summary>
-        public string CAPTCHA { get; set; }
-        /// <summary>
         /// 生日
         /// </summary>
         public DateTime Birth { get; set; }
-        /// <summary>
-        /// 頭像圖
-        /// </summary>
-        public string NumberInfoImg { get; set; }
-        /// <summary>
-        /// 城市
-        /// </summary>
-        public string City { get; set; }
-        /// <summary>
-        /// 城鎮
-        /// </summary>
-        public string Zone { get; set; }
-        /// <summary>
-        /// 姓名
-        /// </summary>
-        public string Name { get; set; }
-        /// <summary>
-        /// 姓名second聯絡人(廠商類別有)
-        /// </summary>
-        public string Name2 { get; set; }
-        /// <summary>
-        /// 電話
-        /// </summary>
-        public string Tel { get; set; }
-        /// <summary>
-        /// 電話second聯絡人(廠商類別有)
-        /// </summary>
-        public string Tel2 { get; set; }
-        /// <summary>
-        /// 統編
-        /// </summary>
-        public string Tax { get; set; }
-        /// <summary>
-        /// 統編second聯絡人(廠商類別有)
-        /// </summary>
-        public string Tax2 { get; set; }
-        /// <summary>
-        /// 電子郵件
-        /// </summary>
-        public string Email { get; set; }
-        /// <summary>
-        /// 電子郵件second聯絡人(廠商類別有)
-        /// </summary>
-        public string Email2 { get; set; }
-        /// <summary>
-        /// 地址
-        /// </summary>
-        public string Address { get; set; }
-        /// <summary>
-        /// 郵遞區號
-        /// </summary>
-        public string ZipCode { get; set; }
 
-        /// <summary>
-        /// 地址second聯絡地址(廠商類別有)
-        /// </summary>
-        [Obsolete("基本上不用了")]
-        public string Address2 { get; set; }
-        /// <summary>
-        /// 郵遞區號second聯絡地址(廠商類別有)
-        /// </summary>
-        public string ZipCode2 { get; set; }
 
-        /// <summary>
-        /// 傳真
-        /// </summary>
-        public string Fax { get; set; }
 
-        /// <summary>
-        /// 傳真(廠商)
-        /// </summary>
-        public string Fax2 { get; set; }
 
-        /// <summary>
-        /// REMARK
-        /// </summary>
-        public string Comment { get; set; }
         /// <summary>
         /// 性別 0=其他,1=男,2=女
         /// </summary>
         public int? Gender { get; set; }
-        /// <summary>
-        /// 紅利自算
-        /// </summary>
-        public decimal Bouns { get; set; }
         /// <summary>
         /// Nullable status of this member record.
         /// </summary>
@@ -139,25 +54,15 @@ namespace AppCore.Models.WebSites
         /// </summary>
         public bool isReset { get; set; }
         /// <summary>
-        /// 交通工具
-        /// </summary>
-        public string MobileVehicle { get; set; }
-        /// <summary>
         /// 會員群組Id
         /// </summary>
+        [NotMapped]
         public Guid MemberGroupId { get; set; }
-        /// <summary>
-        /// Group name joined in for display next to MemberGroupId.
-        /// </summary>
-        public string MemberGroupName { get; set; }
-        /// <summary>
-        /// 有效折價券金額
-        /// </summary>
-        public decimal? GiftVoucherAmount { get; set; }
 
         /// <summary>
         /// Maps Gender 0, 1, 2 to its label; null or any other value gives an empty string.
         /// </summary>
+        [NotMapped]
         public string GenderName
         {
             get
@@ -181,6 +86,7 @@ namespace AppCore.Models.WebSites
         /// Joins City, Zone and Address with no separator, leaving out any part that is null or
         /// empty; with all three missing it returns an empty string.
         /// </summary>
+        [NotMapped]
         public string CompleteAddress
         {
             get {

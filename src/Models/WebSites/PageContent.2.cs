@@ -8,7 +8,7 @@ namespace AppCore.Models.WebSites
     /// 此模板將提供給網頁作為頁面瀏覽使用，且供各式排版格式呈現呈現給一般訪客瀏覽。
     /// </summary>
     [Table("WebSites_PageContent")]
-    public class PageContent
+    public partial class PageContent
     {
         /// <summary>
         /// 系統編號。
@@ -94,7 +94,7 @@ namespace AppCore.Models.WebSites
     /// 此模板將提供給網頁作為頁面瀏覽使用，且供各式排版格式呈現呈現給一般訪客瀏覽。
     /// </summary>
     [Table("WebSites_PageHtmlContent")]
-    public class PageHtmlContent
+    public partial class PageHtmlContent
     {
         /// <summary>
         /// 系統編號。
@@ -170,7 +170,7 @@ namespace AppCore.Models.WebSites
     /// 產品範本。
     /// </summary>
     [Table("WebSites_PageHtmlContentProtucts")]
-    public class PageHtmlContentProtucts
+    public partial class PageHtmlContentProtucts
     {
         /// <summary>
         /// 系統編號。
@@ -201,7 +201,7 @@ namespace AppCore.Models.WebSites
     /// 文章範本。
     /// </summary>
     [Table("WebSites_PageHtmlContentNews")]
-    public class PageHtmlContentNews
+    public partial class PageHtmlContentNews
     {
         /// <summary>
         /// 系統編號。
@@ -233,7 +233,7 @@ namespace AppCore.Models.WebSites
     /// 此模板將提供給網頁作為頁面瀏覽使用，且供各式排版格式呈現呈現給一般訪客瀏覽。
     /// </summary>
     [Table("WebSites_HeaderHtmlContent")]
-    public class HeaderHtmlContent
+    public partial class HeaderHtmlContent
     {
         /// <summary>
         /// 系統編號。
@@ -260,7 +260,7 @@ namespace AppCore.Models.WebSites
     /// 頁尾使用範本。
     /// </summary>
     [Table("WebSites_FooterHtmlContent")]
-    public class FooterHtmlContent
+    public partial class FooterHtmlContent
     {
         /// <summary>
         /// 系統編號。
@@ -288,7 +288,7 @@ namespace AppCore.Models.WebSites
     /// 可自行新增如Google的os驗證碼。
     /// </summary>
     [Table("WebSites_PageMetas")]
-    public class PageMetas
+    public partial class PageMetas
     {
         /// <summary>
         ///  系統編號。

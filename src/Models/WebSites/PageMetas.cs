@@ -6,12 +6,8 @@ namespace AppCore.Models.WebSites
     /// <summary>
     /// One meta string attached to a page, kept apart from the page's own meta fields.
     /// </summary>
-    public class PageMetas
+    public partial class PageMetas
     {
-        /// <summary>
-        ///  PageMetasKey 主要設定
-        /// </summary>
-        public int PageMetasKey { get; set; }
 
         /// <summary>
         /// PageMetasId
@@ -23,10 +19,6 @@ namespace AppCore.Models.WebSites
         /// </summary>
         public int PageKey { get; set; }
 
-        /// <summary>
-        ///  Meta 字串
-        /// </summary>
-        public string MetaString { get; set; }
 
         /// <summary>
         ///  關聯頁面Id

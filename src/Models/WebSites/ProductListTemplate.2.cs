@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 商品列表模板。
     /// </summary>
     [Table("WebSites_ProductListTemplate")]
-    public class ProductListTemplate
+    public partial class ProductListTemplate
     {
         /// <summary>
         /// 商品列表模板。

@@ -10,7 +10,7 @@ namespace AppCore.Models.WebSites
     /// 問與答。
     /// </summary>
     [Table("WebSites_QAndARecord")]
-    public class QAndARecord
+    public partial class QAndARecord
     {
         /// <summary>
         ///  系統編號。
@@ -21,10 +21,6 @@ namespace AppCore.Models.WebSites
         /// 問題敍述。
         /// </summary>
         public string QAContent { get; set; } = "";
-        /// <summary>
-        /// 問與答分類 0:會員(此類別會自動回應會員編號);1:客戶(此類別會自動回應客戶編號);None則為無使用
-        /// </summary>
-        public string QAType { get; set; } = "";
         /// <summary>
         /// 常用的關鍵字記錄。
         /// </summary>
@@ -190,7 +186,7 @@ namespace AppCore.Models.WebSites
     /// 問與答類別。
     /// </summary>
     [Table("WebSites_QAndARecordClass")]
-    public class QAndARecordClass
+    public partial class QAndARecordClass
     {
         /// <summary>
         ///  系統編號。
@@ -280,7 +276,7 @@ namespace AppCore.Models.WebSites
     /// 關聯問與答檔案。
     /// </summary>
     [Table("WebSites_QAndARecordFiles")]
-    public class QAndARecordFiles
+    public partial class QAndARecordFiles
     {
         /// <summary>
         /// 系統編號。

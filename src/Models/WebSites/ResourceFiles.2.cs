@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 資源檔。
     /// </summary>
     [Table("WebSites_ResourceFiles")]
-    public class ResourceFiles
+    public partial class ResourceFiles
     {
         /// <summary>
         /// 系統編號。
@@ -95,7 +95,7 @@ namespace AppCore.Models.WebSites
     /// 資源檔。
     /// </summary>
     [Table("WebSites_ResourceImagesFiles")]
-    public class ResourceImagesFiles
+    public partial class ResourceImagesFiles
     {
         /// <summary>
         /// 系統編號。
@@ -213,7 +213,7 @@ namespace AppCore.Models.WebSites
     /// 多媒體檔。
     /// </summary>
     [Table("WebSites_ResourceMediaFiles")]
-    public class ResourceMediaFiles
+    public partial class ResourceMediaFiles
     {
         /// <summary>
         /// 系統編號。

@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 網站地圖。
     /// </summary>
     [Table("WebSites_SiteMenu")]
-    public class SiteMenu
+    public partial class SiteMenu
     {
         /// <summary>
         /// 系統編號。

@@ -3,9 +3,8 @@ namespace AppCore.Models.WebSites
     /// <summary>
     /// Menu entry tied to a parent through SiteMenuParaentKey, with a level and sort order.
     /// </summary>
-    public class SiteMenu
+    public partial class SiteMenu
     {
-        public int SiteMenuKey { get; set; } = default!;
 
         public Guid SiteMenuId { get; set; } = default!;
       
@@ -32,27 +31,16 @@ namespace AppCore.Models.WebSites
         public int SortBy { get; set; } = default!;
       
        
-        public string ClickAction { get; set; } = default!;
-
-        public string Title { get; set; } = default!;
 
 
-        public string Content { get; set; } = default!;
-
-        public string LocalizationId { get; set; } = default!;
-
-        public int ExplandType { get; set; } = default!;
 
 
-        /// <summary>
-        /// Raw HTML strings; this type does not escape or check them.
-        /// </summary>
-        public string OtherHtml { get; set; } = default!;
 
 
-        public string IconHtml { get; set; } = default!;
 
-        public int LCID { get; set; } = default!;
+
+
+
 
 
 

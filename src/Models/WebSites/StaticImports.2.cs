@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 自定義靜態檔
     /// </summary>
     [Table("WebSites_StaticImports")]
-    public class StaticImports
+    public partial class StaticImports
     {
         /// <summary>
         /// 唯一系統編號

@@ -7,7 +7,7 @@ namespace AppCore.Models.WebSites
     /// 會員願望清單。
     /// </summary>
     [Table("WebSites_WishList")]
-    public class WishList
+    public partial class WishList
     {
         /// <summary>
         /// 會員願望清單。

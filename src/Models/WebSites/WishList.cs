@@ -3,14 +3,11 @@ namespace AppCore.Models.WebSites
     /// <summary>
     /// Wish list entry tying a member to a product and product detail.
     /// </summary>
-    public class WishList : Base
+    public partial class WishList : Base
     {
-        public int WishListKey { get; set; } = default!;
         public Guid WishListId { get; set; } = default!;
 
-        public int MemberKey { get; set; } = default!;
 
-        public int ProductKey { get; set; } = default!;
 
         public int ProductDetailKey { get; set; } = default!;
 

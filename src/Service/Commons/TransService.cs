@@ -2,7 +2,6 @@ using AppCore.Context;
 using AppCore.Models.Core;
 using AppCore.Models.ViewModel;
 using AppCore.Service.Core;
-using AppCore.Utils;
 using Microsoft.EntityFrameworkCore;
 using Npgsql;
 using System;

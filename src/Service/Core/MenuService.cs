@@ -1,5 +1,4 @@
 using AppCore.Context;
-using AppCore.Helpers;
 using AppCore.Models.Core;
 using AppCore.Service.Core;
 using Microsoft.EntityFrameworkCore;

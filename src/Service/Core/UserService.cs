@@ -5,7 +5,6 @@ using System.Linq;
 using System.Security.Claims;
 using System.Threading.Tasks;
 using AppCore.Context;
-using AppCore.Enums.Core;
 using AppCore.Models.Core;
 using AppCore.Models.ViewModel;
 using Microsoft.AspNetCore.Components.Authorization;

@@ -1,10 +1,8 @@
 using AppCore.Context;
-using AppCore.Enums;
 using AppCore.Models.Core;
 using AppCore.Models.Customers;
 using AppCore.Models.Orders;
 using AppCore.Models.Products;
-using AppCore.Models.ViewModel.AppService;
 using AppCore.OutModels.GALVEVIA;
 using AppCore.OutModels.GALVEVIA.ViewModels;
 using AppCore.Service.Core;

@@ -1,6 +1,5 @@
 using AppCore.Context;
 using AppCore.Models.Core;
-using AppCore.Models.Newebpay;
 using AppCore.Models.Orders;
 using AppCore.Models.WebSites;
 using Microsoft.AspNetCore.Hosting;
@@ -12,11 +11,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using AppCore.Service.Commons;
 using AppCore.Service.Core;
-using AppCore.Service.FrontStage;
-using AppCore.Service.Logistics;
 using AppCore.Service.Orders;
 using AppCore.Service.WebSites;
-using AppCore.Utils;
 using Hangfire;
 using Microsoft.Extensions.Logging;
 using System.Collections.Generic;

@@ -9,7 +9,6 @@ using AppCore.Service.WebSites.InterFaces;
 using AppCore.Context;
 using AppCore.Service.Core;
 using AppCore.Models.WebSites;
-using AppCore.Service.Core.Models;
 
 namespace AppCore.Service.WebSites
 {

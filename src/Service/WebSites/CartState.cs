@@ -1,11 +1,8 @@
 using AppCore.Context;
-using AppCore.Extensions;
 using AppCore.Models.Core;
 using AppCore.Models.WebSites;
 using AppCore.Service.Core;
-using AppCore.Service.WebSites.Helper;
 using AppCore.Service.WebSites.InterFaces;
-using AppCore.ViewModel.Core;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Html;
 using Microsoft.AspNetCore.Http;
@@ -16,21 +13,7 @@ using Newtonsoft.Json;
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using AppCore.ErrorCode;
-using AppCore.Service.Core.Interface;
-using AppCore.Service.Core.PaymentService;
-using AppCore.Service.Core.PaymentService.Interface;
-using AppCore.Service.Core.PaymentService.DTO.Request;
-using AppCore.Service.Core.PaymentService.DTO.Response;
-using AppCore.Service.Core.PaymentService.Helpers;
-using AppCore.Service.Core.PaymentService.DTO;
-using AppCore.Service.Core.PaymentService.Request;
-using AppCore.Service.Core.PaymentService.Response;
-using AppCore.Service.Core.PaymentService.Extensions;
 using Microsoft.AspNetCore.Hosting;
-using AppCore.Service.SingatureUse;
-using AppCore.Service.SingatureUse.Model;
-using AppCore.Service.Core.ExcelService;
 using Z.EntityFramework.Plus;
 
 namespace AppCore.Service.WebSites

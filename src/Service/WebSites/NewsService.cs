@@ -1,7 +1,4 @@
-using AppCore.Models.ActionModels;
 using AppCore.Context;
-using AppCore.Models.WebSites.Service;
-using AppCore.Models.Pelranexs;
 using Microsoft.EntityFrameworkCore.Update.Internal;
 using System.Collections.Generic;
 using static System.Net.Mime.MediaTypeNames;
@@ -15,8 +12,6 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Hosting;
 using Z.EntityFramework.Plus;
 using AppCore.Models.WebSites;
-using AppCore.Service.CtmPosts.Dtos;
-using AppCore.Service.CtmPosts.InterFaces;
 using AppCore.Service.WebSites.InterFaces;
 using System.Web;
 using System.Net;

@@ -1,5 +1,4 @@
 using System;
-using AppCore.Models.Admin.Products;
 using static System.Net.WebRequestMethods;
 
 namespace AppCore.Service.WebSites
