@@ -160,6 +160,7 @@ namespace AppCore.Common
 
         public static string LineMenuSetting = "/uploads/linemenu.json";
         public static string LineSetting = "/uploads/line.json";
+        public static string LineNotifySetting = "/uploads/linenotify.json";
         public static string ImageManageSetting = "/uploads/imagemanage.json";
     }
 

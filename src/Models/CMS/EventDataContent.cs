@@ -1,5 +1,4 @@
 using AppCore.Models.Core;
-using AppCore.Models.Core.Helper;
 
 namespace AppCore.Models.CMS
 {

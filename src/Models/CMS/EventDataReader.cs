@@ -1,5 +1,4 @@
 using AppCore.Models.Core;
-using AppCore.Models.Core.Helper;
 using System;
 
 namespace AppCore.Models.CMS

@@ -1,4 +1,3 @@
-using AppCore.Models.Core.Helper;
 using System;
 
 namespace AppCore.Models.Core

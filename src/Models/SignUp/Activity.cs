@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using AppCore.Models.WebSites;
 
 namespace AppCore.Models.SignUp

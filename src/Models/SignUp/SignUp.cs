@@ -1,5 +1,5 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
-using AppCore.Models.Members;
 using AppCore.Models.Orders;
 
 namespace AppCore.Models.SignUp

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations.Schema;
 namespace AppCore.Models.SignUp
 {
     /// <summary>

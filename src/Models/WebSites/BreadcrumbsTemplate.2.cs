@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using TigerAppCoreFramework.Tools.CopyAndRename;
 
 namespace AppCore.Models.WebSites
 {

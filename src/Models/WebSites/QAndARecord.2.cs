@@ -1,8 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using TigerAppCoreFramework.AppCore;
-using TigerAppCoreFramework.Tools.CopyAndRename;
-using TigerAppCoreFramework.Tools.Zips;
 
 namespace AppCore.Models.WebSites
 {

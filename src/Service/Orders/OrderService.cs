@@ -45,7 +45,7 @@ namespace AppCore.Service.Orders
                             var giftVoucher = db.GiftVoucher.Where(e => e.MemberKey == MemberKey).FirstOrDefault();
                             if (giftVoucher == null)
                             {
-                                db.GiftVoucher.Add(new GiftVoucher()
+                                db.GiftVoucher.Add(new Models.WebSites.GiftVoucher()
                                 {
                                     CreatedBy = Guid.Empty,
                                     LastUpdatedBy = user.UserInfoId,
@@ -67,7 +67,7 @@ namespace AppCore.Service.Orders
 
                             // This batch Update bypasses the change tracker and rewrites the
                             // created and updated fields on every call.
-                            db.GiftVoucher.Where(e => e.MemberKey == MemberKey).Update(e => new GiftVoucher()
+                            db.GiftVoucher.Where(e => e.MemberKey == MemberKey).Update(e => new Models.WebSites.GiftVoucher()
                             {
                                 CreatedBy = user.UserInfoId,
                                 LastUpdatedBy = user.UserInfoId,

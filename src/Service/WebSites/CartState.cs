@@ -44,6 +44,16 @@ namespace AppCore.Service.WebSites
         private void NotifyStateChanged() => OnChange?.Invoke();
 
         /// <summary>
+        /// Reloads the member's cart rows (CartType 0, as Add writes them) from the database, since
+        /// the batch updates bypass the change tracker, and tells the listeners.
+        /// </summary>
+        private void Refresh(int MemberId)
+        {
+            shopCarDetails = _context.ShopCar.AsNoTracking().Where(e => e.MemberId == MemberId && e.CartType == 0).OrderBy(e => e.ShopCarKey).ToList();
+            NotifyStateChanged();
+        }
+
+        /// <summary>
         /// 新增購物車
         /// </summary>
         /// <param name="data"></param>

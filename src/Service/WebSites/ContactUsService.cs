@@ -3,7 +3,7 @@ using AppCore.Models.WebSites;
 using AppCore.Service.Commons;
 using AppCore.Service.Core;
 using AppCore.Service.WebSites.InterFaces;
-using LineMessageService = AppCore.Service.Commons.LineMessageService;
+using LineMessageService = AppCore.Service.WebSites.LineMessageService;
 using System;
 using AppCore.Models.Core;
 using Microsoft.EntityFrameworkCore;

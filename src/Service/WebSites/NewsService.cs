@@ -29,6 +29,7 @@ namespace AppCore.Service.WebSites
         IWebHostEnvironment _webHostEnvironment;
         Microsoft.Extensions.Logging.ILogger<NewsService> _logger;
 
+        public string GetNews(int PageHtmlContentKey) => "";
         public NewsService(AppCoreContext context,
             Microsoft.AspNetCore.Hosting.IWebHostEnvironment webHostEnvironment,
             Microsoft.Extensions.Logging.ILogger<NewsService> logger

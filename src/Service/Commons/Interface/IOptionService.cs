@@ -65,7 +65,7 @@ namespace AppCore.Service.Commons.Interface
 		List<ViewSelectListItem> GetCity();
 		List<ViewSelectListItem> GetGender();
 		List<BodyTemplate> GetBodyTemplates();
-		List<Footer> GetFooters();
+		List<Models.WebSites.Footer> GetFooters();
 		List<JsOnInit> GetJsOnInits();
 		List<Header> GetHeaders();
 		List<PageContent> GetPageContents(int LCID = 1028);
