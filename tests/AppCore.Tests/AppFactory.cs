@@ -1,4 +1,8 @@
 using System.Runtime.CompilerServices;
+using System.Security.Claims;
+using AppCore.Models.Core;
+using Microsoft.AspNetCore.Components.Authorization;
+using Microsoft.AspNetCore.Identity;
 using AppCore.Context;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
@@ -62,6 +66,23 @@ public class AppFactory : WebApplicationFactory<Program>
     /// <summary>Writes a settings document into this host's web root.</summary>
     public void WriteDocument(string docPath, object document) =>
         File.WriteAllText(WebRoot + docPath, System.Text.Json.JsonSerializer.Serialize(document));
+
+    /// <summary>Creates a user through Identity and signs it in on the scope's authentication state.</summary>
+    public static UserInfo SignIn(IServiceProvider scope, string userName = "member")
+    {
+        var users = scope.GetRequiredService<UserManager<UserInfo>>();
+        var user = users.FindByNameAsync(userName).Result;
+        if (user == null)
+        {
+            user = new UserInfo { UserName = userName, Email = userName + "@example.com", UserInfoId = Guid.NewGuid(), EmpName = userName };
+            var created = users.CreateAsync(user, "secret").Result;
+            Assert.True(created.Succeeded, string.Join(", ", created.Errors.Select(e => e.Description)));
+        }
+        var identity = new ClaimsIdentity(new[] { new Claim(ClaimTypes.NameIdentifier, user.Id.ToString()), new Claim(ClaimTypes.Name, userName) }, "test");
+        ((IHostEnvironmentAuthenticationStateProvider)scope.GetRequiredService<AuthenticationStateProvider>())
+            .SetAuthenticationState(Task.FromResult(new AuthenticationState(new ClaimsPrincipal(identity))));
+        return user;
+    }
 
     static void CopyFolder(string from, string to)
     {
