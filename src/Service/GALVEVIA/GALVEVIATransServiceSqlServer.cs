@@ -151,6 +151,7 @@ namespace AppCore.Service.GALVEVIA
 
                                 UserInfoId = Guid.NewGuid(),
                                 CanLogin = true,
+                                CompanyListId = CompanyListId,
                             };
                             if (String.IsNullOrEmpty(item.TaxNo))
                             {
@@ -349,6 +350,7 @@ namespace AppCore.Service.GALVEVIA
 
                                 UserInfoId = Guid.NewGuid(),
                                 CanLogin = true,
+                                CompanyListId = CompanyListId,
                             };
                             var result = _userManager.CreateAsync(user, item.PersonID).Result;
                         }
