@@ -1,7 +1,8 @@
 // Stand-in web host for the outside HTTP APIs AppCore calls (ECPay credit card query/refund,
 // ECPay e-invoice, LINE Pay v3, LINE Notify), for tests and local runs; not the real services.
+// Each checks only what the protocol needs (signature, CheckMacValue, decryptable Data) and
+// answers success with values taken from the request.
 using System.Collections.Concurrent;
-using System.Text;
 using System.Text.Encodings.Web;
 
 namespace OutsideServices;
@@ -9,51 +10,28 @@ namespace OutsideServices;
 /// <summary>Secrets the stand-ins check requests with; the same values go into AppCore's settings.</summary>
 public sealed class StandInKeys
 {
-    /// <summary>ECPaySetting.金流商店代號. Optional: when set, MerchantID in requests must equal it.</summary>
-    public string EcpayMerchantId { get; set; } = "";
-    /// <summary>ECPaySetting.綠界電子金流HashKey, for CheckMacValue.</summary>
+    /// <summary>ECPaySetting.綠界電子金流HashKey / HashIV, for CheckMacValue.</summary>
     public string EcpayHashKey { get; set; } = "";
-    /// <summary>ECPaySetting.綠界電子金流HashIV, for CheckMacValue.</summary>
     public string EcpayHashIV { get; set; } = "";
-    /// <summary>ECPaySetting.商家信用卡檢查碼. Optional: when set, CreditCheckCode must equal it.</summary>
-    public string EcpayCreditCheckCode { get; set; } = "";
-    /// <summary>ECPaySetting.綠界電子發票HashKey: AES key, 16/24/32 bytes.</summary>
+    /// <summary>ECPaySetting.綠界電子發票HashKey / HashIV: AES key and IV of the invoice Data.</summary>
     public string InvoiceHashKey { get; set; } = "";
-    /// <summary>ECPaySetting.綠界電子發票HashIV: AES IV, 16 bytes.</summary>
     public string InvoiceHashIV { get; set; } = "";
-    /// <summary>LinePaySetting.channelid.</summary>
-    public string LinePayChannelId { get; set; } = "";
-    /// <summary>LinePaySetting.channelsecret.</summary>
+    /// <summary>LinePaySetting.channelsecret, for X-LINE-Authorization.</summary>
     public string LinePayChannelSecret { get; set; } = "";
-
-    internal void Validate()
-    {
-        foreach (var (name, value) in new[] {
-            (nameof(EcpayHashKey), EcpayHashKey), (nameof(EcpayHashIV), EcpayHashIV),
-            (nameof(InvoiceHashKey), InvoiceHashKey), (nameof(InvoiceHashIV), InvoiceHashIV),
-            (nameof(LinePayChannelId), LinePayChannelId), (nameof(LinePayChannelSecret), LinePayChannelSecret) })
-        {
-            if (string.IsNullOrEmpty(value)) throw new ArgumentException($"StandInKeys.{name} is empty");
-        }
-        if (Encoding.UTF8.GetByteCount(InvoiceHashKey) is not (16 or 24 or 32))
-            throw new ArgumentException("StandInKeys.InvoiceHashKey must be 16, 24 or 32 bytes (AES key)");
-        if (Encoding.UTF8.GetByteCount(InvoiceHashIV) != 16)
-            throw new ArgumentException("StandInKeys.InvoiceHashIV must be 16 bytes (AES IV)");
-    }
 }
 
-/// <summary>What the stand-ins have seen and issued; one singleton per web app, readable by tests
-/// through app.Services.GetRequiredService&lt;StandInState&gt;().</summary>
+/// <summary>What the stand-ins received; one singleton per web app, readable by tests through
+/// app.Services.GetRequiredService&lt;StandInState&gt;().</summary>
 public sealed class StandInState
 {
-    public ConcurrentDictionary<long, LinePay.Transaction> LinePayTransactions { get; } = new();
-    internal ConcurrentDictionary<string, byte> LinePayNonces { get; } = new();
-    /// <summary>Credit card status by CreditRefundId, as QueryTrade reports it (default 已授權).</summary>
+    /// <summary>Status QueryTrade reports by CreditRefundId (default 已授權).</summary>
     public ConcurrentDictionary<string, string> CreditStatus { get; } = new();
-    /// <summary>Last DoAction accepted per TradeNo (C/R/E/N).</summary>
-    public ConcurrentDictionary<string, string> CreditActions { get; } = new();
-    /// <summary>Issued invoices by InvoiceNo.</summary>
-    public ConcurrentDictionary<string, EcpayInvoice.Invoice> Invoices { get; } = new();
+    /// <summary>DoAction forms accepted, in order.</summary>
+    public ConcurrentQueue<Dictionary<string, string>> CreditActions { get; } = new();
+    /// <summary>Decrypted Data (JSON) of the invoice calls accepted, in order.</summary>
+    public ConcurrentQueue<string> InvoiceData { get; } = new();
+    /// <summary>LINE Pay request bodies by the transaction id answered.</summary>
+    public ConcurrentDictionary<long, string> LinePayRequests { get; } = new();
     public ConcurrentQueue<LineNotify.Notification> Notifications { get; } = new();
 
     private long _lastId = long.Parse(DateTime.UtcNow.ToString("yyyyMMddHHmmss")) * 100_000;
@@ -66,7 +44,6 @@ public static class HttpStandIns
     /// e.g. "http://127.0.0.1:5080". Call StartAsync/RunAsync on the result.</summary>
     public static WebApplication Build(string url, StandInKeys keys)
     {
-        keys.Validate();
         var builder = WebApplication.CreateSlimBuilder(new WebApplicationOptions
         {
             ApplicationName = typeof(HttpStandIns).Assembly.GetName().Name,

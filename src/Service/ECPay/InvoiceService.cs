@@ -140,7 +140,8 @@ namespace AppCore.Service.ECPay
                 var responseMessage = client.SendAsync(requestMessage).Result;
                 var response = JsonConvert.DeserializeObject<InvoiceReturn>(responseMessage.Content.ReadAsStringAsync().Result);
 
-                // A TransCode other than 1 skips both decryption and the order update.
+                // A TransCode other than 1 skips both decryption and the order update, and Result stays
+                // false.
                 if (response.TransCode == 1)
                 {
                     string result = EncryptTool.Decrypt(this._appSetting.ECPaySetting.綠界電子發票HashKey, this._appSetting.ECPaySetting.綠界電子發票HashIV, response.Data);
@@ -168,8 +169,6 @@ namespace AppCore.Service.ECPay
                     });
                     _context.SaveChanges();
                 }
-               
-                model.Result = true;
             }
             catch (Exception ex)
             {
