@@ -406,14 +406,16 @@ namespace AppCore.Service.GiftVoucher
                 UserInfo user = _userService.getCurrentUser();
                 foreach (var item in _db.GiftVoucherDebitHistory.Where(e => e.OrderMasterId == OrderMasterId).ToList())
                 {
-                    var itemHis = _db.GiftVoucherHistory.Where(e => e.GiftVoucherHistoryId == item.GiftVoucherHistoryId).FirstOrDefault();
+                    var itemHis = _db.GiftVoucherHistory.AsNoTracking().Where(e => e.GiftVoucherHistoryId == item.GiftVoucherHistoryId).FirstOrDefault();
                     if (itemHis != null)
                     {
 
                         // The loaded history entry is reused as the template for a new entry.
-                        // Clearing the key and giving it a new id makes Add insert it as another
-                        // row. Its validity window, active flag and history type are copied from
-                        // the original entry the credit was taken from.
+                        // It is read untracked, so two debits on one entry give two rows and the
+                        // original stays as it is; clearing the key and giving it a new id makes
+                        // Add insert it as another row. Its validity window, active flag and
+                        // history type are copied from the original entry the credit was taken
+                        // from.
                         itemHis.GiftVoucherHistoryKey = 0;
                         itemHis.GiftVoucherHistoryId = Guid.NewGuid();
                         // Only the amount debited on this order comes back, not the whole original

@@ -119,6 +119,8 @@ namespace AppCore.Service.WebSites
                     }
                     else
                     {
+                        // The batch Update/Delete bypass the tracker: a row tracked since an earlier Add holds its old quantity.
+                        _context.Entry(GetData).Reload();
                         GetData.Qty = GetData.Qty + data.Qty;
                         GetData.LastUpdatedTime = DateTime.Now;
                         GetData.LastUpdatedBy = user.UserInfoId;
