@@ -143,7 +143,7 @@ namespace AppCore.Service.WebSites
                         Url = item.Url;
                         if (item.IsBlank)
                         {
-                            StrTarget = "target=\"_blank\" rel=\"noreferrer noopenner\"";
+                            StrTarget = "target=\"_blank\" rel=\"noreferrer noopener\"";
                         }
                     }
 

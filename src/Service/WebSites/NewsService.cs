@@ -1,3 +1,4 @@
+using AppCore.Common;
 using AppCore.Context;
 using Microsoft.EntityFrameworkCore.Update.Internal;
 using System.Collections.Generic;
@@ -29,7 +30,6 @@ namespace AppCore.Service.WebSites
         IWebHostEnvironment _webHostEnvironment;
         Microsoft.Extensions.Logging.ILogger<NewsService> _logger;
 
-        public string GetNews(int PageHtmlContentKey) => "";
         public NewsService(AppCoreContext context,
             Microsoft.AspNetCore.Hosting.IWebHostEnvironment webHostEnvironment,
             Microsoft.Extensions.Logging.ILogger<NewsService> logger
@@ -38,6 +38,50 @@ namespace AppCore.Service.WebSites
             _context = context;
             _webHostEnvironment = webHostEnvironment;
             _logger = logger;
+        }
+
+        /// <summary>
+        /// Renders one news or topic section: ShowType 0 takes the news picked for the section in
+        /// their SortBy order, 1 the news of the section's tag in key order. Only active news of the
+        /// current culture inside their upload window (an open end counts as open) are shown, at
+        /// most MaxCount of them. SortType 0 keeps that order, 1 puts the latest written (highest
+        /// key) first, 2 the most viewed. A section that may hold more news than one row (MaxCount above RowCount1) is a
+        /// carousel, any other a grid. An unknown key gives an empty string.
+        /// </summary>
+        public string GetNews(int PageHtmlContentKey)
+        {
+            var data = _context.PageHtmlContent.Where(e => e.PageHtmlContentKey == PageHtmlContentKey).FirstOrDefault();
+            if (data == null) { return ""; }
+            int LCID = System.Globalization.CultureInfo.CurrentCulture.LCID;
+            DateTime now = DateTime.Now;
+            IQueryable<News> query = data.ShowType == 0
+                ? from a in _context.PageHtmlContentNews
+                  join b in _context.News on a.NewsKey equals b.NewsKey
+                  where a.PageHtmlContentKey == data.PageHtmlContentKey
+                  orderby a.SortBy
+                  select b
+                : _context.News.Where(e => e.NewsTagKey == data.NewsTagKey).OrderBy(e => e.NewsKey);
+            query = query.Where(e => e.LCID == LCID && e.IsActive
+                && (e.UploadStart == null || e.UploadStart <= now) && (e.UploadEnd == null || e.UploadEnd >= now));
+            if (data.SortType == 1) { query = query.OrderByDescending(e => e.NewsKey); }
+            if (data.SortType == 2) { query = query.OrderByDescending(e => e.ViewCount); }
+            List<News> news = query.Take(data.MaxCount).ToList();
+
+            foreach (var item in news)
+            {
+                item.NewsTageName = _context.NewsTag.Where(e => e.NewsTagKey == item.NewsTagKey).Select(e => e.NewsTagName).FirstOrDefault();
+                item.Images = (from a in _context.NewsImage
+                               join b in _context.ResourceImagesFiles on a.ResourceImagesFilesId equals b.ResourceImagesFilesId
+                               where a.NewsKey == item.NewsKey
+                               orderby a.SortBy
+                               select new ResourceImagesFiles { LoadPath = b.LoadPath, Alt = b.Alt, Title = b.Title, IsMain = a.IsMain }).ToList();
+            }
+
+            var template = _context.NewsListTemplate.Where(e => e.NewsListTemplateId == Constants.消息工具樣板).FirstOrDefault();
+            return $"<div class='{Html(data.ContainerClass)}'><h2 class='title' style='color:{Html(data.TitleColor)}'>{Html(data.TitleText)}</h2>"
+                + template?.HtmlStart
+                + (data.MaxCount > data.RowCount1 ? GetOWLNewsItem(data, news) : GetNewsItem(data, news))
+                + template?.HtmlEnd + "</div>";
         }
 
         #region -getNewsItem
