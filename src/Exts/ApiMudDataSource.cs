@@ -35,16 +35,17 @@ namespace AppCore.Exts
                     switch (whereList[i].WhereCondition)
                     {
                         case "equal":
-                            // Placeholder @i is the filter's index in whereList. The value array
-                            // below is built from the whole of whereList, so each placeholder
-                            // points at its own CompareValue.
-                            condition += (Connector(whereList[i].Contactor) + " " + MemberPath(typeof(T), whereList[i].ColLab) + " = @" + i);
+                            // Each clause ends with a space, so the next clause's connector
+                            // stays a word of its own. Placeholder @i is the filter's index in
+                            // whereList. The value array below is built from the whole of
+                            // whereList, so each placeholder points at its own CompareValue.
+                            condition += (Connector(whereList[i].Contactor) + " " + MemberPath(typeof(T), whereList[i].ColLab) + " = @" + i + " ");
                             break;
                         case "greater":
-                            condition += (Connector(whereList[i].Contactor) + " " + MemberPath(typeof(T), whereList[i].ColLab) + " >= @" + i);
+                            condition += (Connector(whereList[i].Contactor) + " " + MemberPath(typeof(T), whereList[i].ColLab) + " >= @" + i + " ");
                             break;
                         case "lesser":
-                            condition += (Connector(whereList[i].Contactor) + " " + MemberPath(typeof(T), whereList[i].ColLab) + " <= @" + i);
+                            condition += (Connector(whereList[i].Contactor) + " " + MemberPath(typeof(T), whereList[i].ColLab) + " <= @" + i + " ");
                             break;
                         // Unreachable, because whereList holds only the three conditions handled
                         // above.
@@ -85,6 +86,9 @@ namespace AppCore.Exts
                     }
                 }
             }
+
+            // The total counts every row the filters keep, before sorting and paging.
+            data.TotalItems = await source.CountAsync();
 
             // The grid's header sort is added after any sort rules the caller sent, and it changes
             // the passed-in state object.

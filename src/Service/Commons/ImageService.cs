@@ -43,6 +43,7 @@ namespace AppCore.Service.Commons
                                 // An existing file at the target path is overwritten.
                                 File.WriteAllBytes(SavePath+SaveFileName, resizeImage.ToArray());
                             }
+                            resModel.Result = true;
                         }
                     }
                 }
@@ -50,8 +51,8 @@ namespace AppCore.Service.Commons
             catch (Exception ex)
             {
                 _logger.LogError(ex, null, FilePath, FileName);
-                // On failure the caller gets Result false and this message; on success the model
-                // is returned as constructed.
+                // On failure the caller gets Result false and this message; on success Result is
+                // true.
                 resModel.Message = "產生失敗";
                 resModel.Result = false;
             }
