@@ -54,6 +54,13 @@ public class AppFactory : WebApplicationFactory<Program>
         if (services != null) builder.ConfigureServices(services);
     }
 
+    /// <summary>Stops the host and closes the pooled connections it left, so later classes have room.</summary>
+    public override async ValueTask DisposeAsync()
+    {
+        await base.DisposeAsync();
+        NpgsqlConnection.ClearAllPools();
+    }
+
     /// <summary>Runs the action on a fresh scope of the host's container.</summary>
     public T With<T>(Func<IServiceProvider, T> action)
     {

@@ -27,7 +27,7 @@ public class FakeSource : GALVEVIASourceDataService
     public override List<comPerson> GetUsers(Guid CompanyListId) => Persons;
 }
 
-public class ErpTests : IClassFixture<AppFactory<ErpTests>>
+public class ErpTests : IClassFixture<AppFactory<ErpTests>>, IDisposable
 {
     readonly AppFactory<ErpTests> factory;
     readonly WebApplicationFactory<Program> erp;
@@ -46,6 +46,8 @@ public class ErpTests : IClassFixture<AppFactory<ErpTests>>
         });
     }
 
+    public void Dispose() => erp.Dispose();
+
     T Run<T>(Func<IServiceProvider, T> action)
     {
         using var scope = erp.Services.CreateScope();
@@ -63,11 +65,11 @@ public class ErpTests : IClassFixture<AppFactory<ErpTests>>
         var id = Guid.NewGuid();
         using (var context = factory.NewContext())
         {
-            context.CompanyList.Add(new CompanyList { CompanyListId = id, CompanyListName = "A", GALVEVIAIp = "10.0.0.5", GALVEVIADbName = "ERPDB", GALVEVIADbUser = "sa", CHIDBPwd = "pw" });
+            context.CompanyList.Add(new CompanyList { CompanyListId = id, CompanyListName = "A", GALVEVIAIp = "erp-host", GALVEVIADbName = "ERPDB", GALVEVIADbUser = "sa", CHIDBPwd = "pw" });
             context.SaveChanges();
         }
         var db = (Func<Guid, string>)(g => Run(sp => sp.GetRequiredService<GALVEVIADbService>().GetGalveviaConnectionString(g)));
-        Assert.StartsWith("Data Source=10.0.0.5;Initial Catalog=ERPDB;Persist Security Info=True;User ID=sa;Password=pw;", db(id));
+        Assert.StartsWith("Data Source=erp-host;Initial Catalog=ERPDB;Persist Security Info=True;User ID=sa;Password=pw;", db(id));
         Assert.Equal("", db(Guid.NewGuid()));
     }
 
