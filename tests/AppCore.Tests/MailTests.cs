@@ -1,5 +1,3 @@
-extern alias stubs;
-using stubs::OutsideServices;
 using AppCore.Common;
 using AppCore.Models.Core;
 using AppCore.Models.Customers;
@@ -15,21 +13,10 @@ using MudBlazor;
 
 namespace AppCore.Tests;
 
-public class MailTests : IClassFixture<AppFactory<MailTests>>, IAsyncLifetime
+public class MailTests : MailBoxTests, IClassFixture<AppFactory<MailTests>>
 {
     readonly AppFactory<MailTests> factory;
-    SmtpStandIn smtp;
     public MailTests(AppFactory<MailTests> factory) => this.factory = factory;
-
-    public Task InitializeAsync()
-    {
-        smtp = SmtpStandIn.Start(2525, Path.Combine(Path.GetTempPath(), "appcore-mail", Guid.NewGuid().ToString("N")));
-        return Task.CompletedTask;
-    }
-
-    public async Task DisposeAsync() => await smtp.DisposeAsync();
-
-    List<MimeMessage> Messages() => smtp.MessageFiles().Select(f => MimeMessage.Load(f)).ToList();
 
     [Fact]
     public void MailServiceDeliversAllThreeKindsOfMail()

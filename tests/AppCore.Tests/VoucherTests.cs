@@ -1,5 +1,3 @@
-extern alias stubs;
-using stubs::OutsideServices;
 using AppCore.Models.Core;
 using AppCore.Models.EPaper;
 using AppCore.Models.Orders;
@@ -12,21 +10,10 @@ using MimeKit;
 
 namespace AppCore.Tests;
 
-public class VoucherTests : IClassFixture<AppFactory<VoucherTests>>, IAsyncLifetime
+public class VoucherTests : MailBoxTests, IClassFixture<AppFactory<VoucherTests>>
 {
     readonly AppFactory<VoucherTests> factory;
-    SmtpStandIn smtp;
     public VoucherTests(AppFactory<VoucherTests> factory) => this.factory = factory;
-
-    public Task InitializeAsync()
-    {
-        smtp = SmtpStandIn.Start(2525, Path.Combine(Path.GetTempPath(), "appcore-mail", Guid.NewGuid().ToString("N")));
-        return Task.CompletedTask;
-    }
-
-    public async Task DisposeAsync() => await smtp.DisposeAsync();
-
-    List<MimeMessage> Messages() => smtp.MessageFiles().Select(f => MimeMessage.Load(f)).ToList();
 
     static DateTime EndOfDay(DateTime day) => day.Date + new TimeSpan(23, 59, 59);
 
