@@ -45,8 +45,8 @@ namespace AppCore.Service.WebSites
         /// their SortBy order, 1 the news of the section's tag in key order. Only active news of the
         /// current culture inside their upload window (an open end counts as open) are shown, at
         /// most MaxCount of them. SortType 0 keeps that order, 1 puts the latest written (highest
-        /// key) first, 2 the most viewed. A section that may hold more news than one row (MaxCount above RowCount1) is a
-        /// carousel, any other a grid. An unknown key gives an empty string.
+        /// key) first, 2 the most viewed. A section that may hold more news than one row (MaxCount
+        /// above RowCount1) is a carousel, any other a grid. An unknown key gives an empty string.
         /// </summary>
         public string GetNews(int PageHtmlContentKey)
         {

@@ -24,8 +24,9 @@ namespace AppCore.Service.WebSites
         /// ShowType 0 takes the products picked for the section in their SortBy order, 1 the
         /// products of the section's class in key order. Only active products of the current
         /// culture are shown, at most MaxCount of them. SortType 0 keeps that order, 1 puts the
-        /// latest written (highest key) first, 2 the most clicked (ProductClicked, all days). A section that may hold more products than one row (MaxCount above
-        /// RowCount1) is a carousel, any other a grid. An unknown key gives an empty string.
+        /// latest written (highest key) first, 2 the most clicked (ProductClicked, all days). A
+        /// section that may hold more products than one row (MaxCount above RowCount1) is a
+        /// carousel, any other a grid. An unknown key gives an empty string.
         /// </summary>
         public string GetProduct(int PageHtmlContentKey)
         {
