@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using System.Text.Json.Serialization;
 
 namespace AppCore.Models.SignUp
 {
@@ -58,10 +59,20 @@ namespace AppCore.Models.SignUp
         /// </summary>
         public int ActivityKey { get; set; }
 
+        /// <summary>
+        /// 以下為因選單需求所建
+        /// </summary>
         [NotMapped]
         public Activity Activity { get; set; } = new Activity();
+        /// <summary>
+        /// 報名細項
+        /// </summary>
         [NotMapped]
+        [JsonIgnore]
         public List<SignUpDetail> SignUpDetails { get; set; } = new List<SignUpDetail>();
+        /// <summary>
+        /// These also hold null until filled.
+        /// </summary>
         [NotMapped]
         public ActivitySetting ActivitySetting { get; set; } = new ActivitySetting();
         /// <summary>

@@ -8,6 +8,9 @@ namespace AppCore.Models.WebSites
     /// </summary>
     public partial class BannerForPages
     {
+        /// <summary>
+        /// 系統編號。
+        /// </summary>
         [Key]
         public Guid BannerForPagesId { get; set; }
         public Guid BannerId { get; set; }

@@ -52,22 +52,46 @@ namespace AppCore.Models.WebSites
         /// </summary>
         [NotMapped]
         public int ListType { get; set; } = 0;
+        /// <summary>
+        /// 檔名
+        /// </summary>
         [NotMapped]
         public string FileName { get; set; } = "";
+        /// <summary>
+        /// 副檔名
+        /// </summary>
         [NotMapped]
         public string Extenstion { get; set; } = "";
+        /// <summary>
+        /// Context-Type
+        /// </summary>
         [NotMapped]
         public string ContentType { get; set; } = "";
+        /// <summary>
+        /// ALT 文字敘述
+        /// </summary>
         [NotMapped]
         public string Alt { get; set; } = "";
         [NotMapped]
         public string Title { get; set; } = "";
+        /// <summary>
+        /// 高
+        /// </summary>
         [NotMapped]
         public int Height { get; set; }
+        /// <summary>
+        /// 寬
+        /// </summary>
         [NotMapped]
         public int Width { get; set; }
+        /// <summary>
+        /// 純路徑
+        /// </summary>
         [NotMapped]
         public string PureLoadPath { get; set; } = "";
+        /// <summary>
+        /// 純檔名
+        /// </summary>
         [NotMapped]
         public string PureFileName { get; set; } = "";
         /// <summary>

@@ -200,18 +200,39 @@ namespace AppCore.Models.WebSites
         /// </summary>
         [NotMapped]
         public string LoadPath { get; set; } = "";
+        /// <summary>
+        /// Title 說明標籤
+        /// </summary>
         [NotMapped]
         public string Title { get; set; } = "";
+        /// <summary>
+        /// ALT 文字敘述
+        /// </summary>
         [NotMapped]
         public string Alt { get; set; } = "";
+        /// <summary>
+        /// 高
+        /// </summary>
         [NotMapped]
         public int Height { get; set; }
+        /// <summary>
+        /// 寬
+        /// </summary>
         [NotMapped]
         public int Width { get; set; }
+        /// <summary>
+        /// 純路徑
+        /// </summary>
         [NotMapped]
         public string PureLoadPath { get; set; } = "";
+        /// <summary>
+        /// 純檔名
+        /// </summary>
         [NotMapped]
         public string PureFileName { get; set; } = "";
+        /// <summary>
+        /// 檔案類型
+        /// </summary>
         [NotMapped]
         public string Extenstion { get; set; } = "";
         /// <summary>

@@ -56,8 +56,14 @@ namespace AppCore.Models.WebSites
         /// </summary>
         [NotMapped]
         public string MemberName { get; set; } = "";
+        /// <summary>
+        /// 生日
+        /// </summary>
         [NotMapped]
         public DateTime BirthDay { get; set; }
+        /// <summary>
+        /// 註冊時間
+        /// </summary>
         [NotMapped]
         public DateTime CreatedDate { get; set; }
     }

@@ -83,18 +83,39 @@ namespace AppCore.Models.WebSites
         /// </summary>
         [NotMapped]
         public string HtmlContent { get; set; }
+        /// <summary>
+        /// 最新消息標籤名稱 反向參照
+        /// </summary>
         [NotMapped]
         public string NewsTageName { get; set; }
+        /// <summary>
+        /// 實體檔案內容
+        /// </summary>
         [NotMapped]
         public byte[] FileContent { get; set; }
+        /// <summary>
+        /// 檔名
+        /// </summary>
         [NotMapped]
         public string FileName { get; set; }
+        /// <summary>
+        /// 客戶端路徑
+        /// </summary>
         [NotMapped]
         public string LoadPath { get; set; }
+        /// <summary>
+        /// Domain string set on the article next to LoadPath.
+        /// </summary>
         [NotMapped]
         public string Domain { get; set; }
+        /// <summary>
+        /// Title 說明標籤
+        /// </summary>
         [NotMapped]
         public string Title { get; set; }
+        /// <summary>
+        /// ALT 文字敘述
+        /// </summary>
         [NotMapped]
         public string Alt { get; set; }
         

@@ -108,6 +108,9 @@ namespace AppCore.Models.WebSites
         /// </summary>
         [NotMapped]
         public List<ResourceImagesFiles> Images { get; set; } = new List<ResourceImagesFiles>();
+        /// <summary>
+        /// Tag keywords joined as text for display; starts empty.
+        /// </summary>
         [NotMapped]
         public List<string> TagKeyWords { get; set; } = new List<string>();
 

@@ -75,6 +75,9 @@ namespace AppCore.Models.WebSites
         /// 0:News資料表;1:FAQ問答集
         /// </summary>
         public int DataType { get; set; } = 0;
+        /// <summary>
+        /// 反向參照
+        /// </summary>
         [NotMapped]
         public string PNewsTagName { get; set; }
         [NotMapped]

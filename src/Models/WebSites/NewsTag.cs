@@ -67,6 +67,9 @@ namespace AppCore.Models.WebSites
         /// Active flag and raw breadcrumb content bytes, with no further rule here.
         /// </summary>
         public bool IsActive { get; set; }
+        /// <summary>
+        /// Breadcrumb HTML, parent tag name, content and articles are built per request.
+        /// </summary>
         [NotMapped]
         public byte[] BreadcrumbsContent { get; set; }
     }

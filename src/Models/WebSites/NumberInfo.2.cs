@@ -47,30 +47,82 @@ namespace AppCore.Models.WebSites
         /// value.
         /// </summary>
         public string Name { get; set; } = "";
+        /// <summary>
+        /// 姓名second聯絡人(廠商類別有)
+        /// </summary>
         public string Name2 { get; set; } = "";
+        /// <summary>
+        /// 電話
+        /// </summary>
         public string Tel { get; set; } = "";
+        /// <summary>
+        /// 電話second聯絡人(廠商類別有)
+        /// </summary>
         public string Tel2 { get; set; } = "";
+        /// <summary>
+        /// 統編
+        /// </summary>
         public string Tax { get; set; } = "";
+        /// <summary>
+        /// 統編second聯絡人(廠商類別有)
+        /// </summary>
         public string Tax2 { get; set; } = "";
+        /// <summary>
+        /// 電子郵件
+        /// </summary>
         public string Email { get; set; } = "";
+        /// <summary>
+        /// 電子郵件second聯絡人(廠商類別有)
+        /// </summary>
         public string Email2 { get; set; } = "";
+        /// <summary>
+        /// 地址
+        /// </summary>
         public string Address { get; set; } = "";
+        /// <summary>
+        /// 地址second聯絡地址(廠商類別有)
+        /// </summary>
+        [Obsolete("基本上不用了")]
         public string Address2 { get; set; } = "";
+        /// <summary>
+        /// 郵遞區號
+        /// </summary>
         public string ZipCode { get; set; } = "";
+        /// <summary>
+        /// 郵遞區號second聯絡地址(廠商類別有)
+        /// </summary>
         public string ZipCode2 { get; set; } = "";
         /// <summary>
         /// Birthday is kept as text, not a date.
         /// </summary>
         public string BirthDay { get; set; } = "";
+        /// <summary>
+        /// 傳真
+        /// </summary>
         public string Fax { get; set; } = "";
+        /// <summary>
+        /// 傳真(廠商)
+        /// </summary>
         public string Fax2 { get; set; } = "";
+        /// <summary>
+        /// REMARK
+        /// </summary>
         public string Comment { get; set; } = "";
         /// <summary>
         /// Member bonus with (10,1) precision and default 0.
         /// </summary>
         public decimal Bouns { get; set; } = 0;
+        /// <summary>
+        /// 交通工具
+        /// </summary>
         public string MobileVehicle { get; set; } = "";
+        /// <summary>
+        /// 城市
+        /// </summary>
         public string City { get; set; } = "";
+        /// <summary>
+        /// 城鎮
+        /// </summary>
         public string Zone { get; set; } = "";
         /// <summary>
         /// Country has no explicit length limit.
@@ -230,13 +282,16 @@ namespace AppCore.Models.WebSites
         public string OrderNumber { get; set; } = "";
         [NotMapped]
         public string BackReason { get; set; } = "";
+        /// <summary>
+        /// 顯示折價券被使用和申請細節
+        /// </summary>
         [NotMapped]
         public bool IsShowDetail { get; set; } = false;
         /// <summary>
-        /// Debit rows under this entry; null until loaded.
+        /// Debit rows under this entry; starts as an empty list so callers can add debits without a null check.
         /// </summary>
         [NotMapped]
-        public List<GiftVoucherDebitHistory> GiftVoucherDebitHistories { get; set; }
+        public List<GiftVoucherDebitHistory> GiftVoucherDebitHistories { get; set; } = new List<GiftVoucherDebitHistory>();
     }
 
     /// <summary>

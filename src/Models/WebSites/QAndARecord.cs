@@ -36,6 +36,9 @@ namespace AppCore.Models.WebSites
 
         public DateTime? ReplayTime { get; set; } = default!;
 
+        /// <summary>
+        /// 問與答分類 0:會員(此類別會自動回應會員編號);1:客戶(此類別會自動回應客戶編號);None則為無使用
+        /// </summary>
         public int QAType { get; set; } = default!;
 
         
