@@ -4,6 +4,7 @@ using AppCore.Models.Products;
 using AppCore.Models.WebSites;
 using AppCore.Service.Orders;
 using AppCore.Service.WebSites.InterFaces;
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace AppCore.Tests;
@@ -65,6 +66,22 @@ public class ShopTests : IClassFixture<AppFactory<ShopTests>>
             Assert.Equal(7, changes);
             return 0;
         });
+    }
+
+    [Fact]
+    public void CartUpdateStampsTheAppsLocalTimeWhileTheDatabaseSessionRunsInAnotherZone()
+    {
+        // ten hours or more away from the app's zone: a time the database made would be off by that
+        var zone = TimeZoneInfo.Local.BaseUtcOffset.TotalHours < 0 ? "Asia/Tokyo" : "Pacific/Honolulu";
+        using var away = factory.WithWebHostBuilder(b => b.UseSetting("ConnectionStrings:AppCore", factory.ConnectionString + ";Timezone=" + zone));
+        using var scope = away.Services.CreateScope();
+        AppFactory.SignIn(scope.ServiceProvider, "zone");
+        var cart = scope.ServiceProvider.GetRequiredService<ICartService>();
+        cart.Add(Item(12, 1), 9);
+        var row = cart.GetShopCars(9).Single();
+        var before = DateTime.Now;
+        cart.Update(row, 9);
+        Assert.InRange(factory.NewContext().ShopCar.Single(r => r.ShopCarKey == row.ShopCarKey).LastUpdatedTime.Value, before, DateTime.Now);
     }
 
     [Fact]
