@@ -10,5 +10,9 @@ namespace AppCore.Models.Core
         public string Token3 { get; set; } = "";
         public string Token4 { get; set; } = "";
         public string Token5 { get; set; } = "";
+        /// <summary>
+        /// The address each notice is posted to.
+        /// </summary>
+        public string NotifyUrl { get; set; } = "https://notify-api.line.me/api/notify";
     }
 }

@@ -69,7 +69,7 @@ namespace AppCore.Service.WebSites
                     {
                         // The text travels as the multipart form field named "message".
                         multipartFormDataContent.Add(new StringContent(Message), "message");
-                        HttpResponseMessage response = await httpClient.PostAsync(@"https://notify-api.line.me/api/notify", multipartFormDataContent);
+                        HttpResponseMessage response = await httpClient.PostAsync(_settingService.GetLineNotifySettings().NotifyUrl, multipartFormDataContent);
                         string result = await response.Content.ReadAsStringAsync();
                         if (response.StatusCode == HttpStatusCode.OK)
                         {
