@@ -16,8 +16,8 @@ using AppCore.Tools;
 using AppCore.Models.ViewModel;
 using Hangfire;
 using Hangfire.PostgreSql;
+using Microsoft.AspNetCore.Identity;
 using Microsoft.EntityFrameworkCore;
-using MudBlazor.Services;
 
 // The code writes DateTime.Now (local time) everywhere: Npgsql keeps it as "timestamp without time zone".
 AppContext.SetSwitch("Npgsql.EnableLegacyTimestampBehavior", true);
@@ -41,11 +41,9 @@ builder.Services.AddIdentity<UserInfo, UserRole>(options =>
     })
     .AddEntityFrameworkStores<AppCoreContext>();
 
-builder.Services.AddRazorComponents().AddInteractiveServerComponents();
-builder.Services.AddCascadingAuthenticationState();
+builder.Services.AddRazorComponents();
 builder.Services.AddHttpContextAccessor();
 builder.Services.AddHttpClient();
-builder.Services.AddMudServices();
 
 builder.Services.AddScoped<SettingService>();
 builder.Services.AddScoped(sp => sp.GetRequiredService<SettingService>().GetSetting());
@@ -100,7 +98,13 @@ var app = builder.Build();
 using (var scope = app.Services.CreateScope())
 {
     scope.ServiceProvider.GetRequiredService<AppCoreContext>().Database.EnsureCreated();
-    scope.ServiceProvider.GetRequiredService<TransService>().TransCity();
+    var trans = scope.ServiceProvider.GetRequiredService<TransService>();
+    trans.TransCity();
+    trans.TransDefaultSite();
+    // The ERP sync gives the users it creates these roles.
+    var roles = scope.ServiceProvider.GetRequiredService<RoleManager<UserRole>>();
+    foreach (var role in new[] { "Customer", "Admin" })
+        if (!roles.RoleExistsAsync(role).Result) roles.CreateAsync(new UserRole { Name = role }).Wait();
 }
 
 if (Constants.EnableHangfire)

@@ -37,13 +37,6 @@ public class ErpTests : IClassFixture<AppFactory<ErpTests>>, IDisposable
     {
         this.factory = factory;
         erp = factory.WithWebHostBuilder(b => b.ConfigureServices(s => s.AddScoped<GALVEVIASourceDataService, FakeSource>()));
-        Run(sp =>
-        {
-            var roles = sp.GetRequiredService<RoleManager<UserRole>>();
-            foreach (var role in new[] { "Customer", "Admin" })
-                if (!roles.RoleExistsAsync(role).Result) roles.CreateAsync(new UserRole { Name = role }).Wait();
-            return 0;
-        });
     }
 
     public void Dispose() => erp.Dispose();

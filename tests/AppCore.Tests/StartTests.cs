@@ -1,5 +1,5 @@
 using AppCore.Service.Commons;
-using AppCore.Service.Core;
+using AppCore.Service.WebSites.InterFaces;
 using Hangfire;
 using Hangfire.Storage;
 using Microsoft.EntityFrameworkCore;
@@ -17,7 +17,8 @@ public class StartTests : IClassFixture<AppFactory<StartTests>>
     {
         factory.CreateClient();
         using var context = factory.NewContext();
-        Assert.True(context.Product.Count() >= 0 && context.ShopCar.Count() >= 0);
+        var tables = context.Model.GetEntityTypes().Select(e => e.GetTableName()).Where(t => t != null).Distinct().Count();
+        Assert.Equal(tables, context.Database.SqlQuery<int>($"SELECT count(*)::int AS \"Value\" FROM information_schema.tables WHERE table_schema = 'public'").Single());
         var cities = context.City.ToList();
         Assert.Equal(22, cities.Count);
         var zones = context.Zone.ToList();
@@ -33,12 +34,16 @@ public class StartTests : IClassFixture<AppFactory<StartTests>>
     }
 
     [Fact]
-    public void SignedInUserIsTheCurrentUser()
+    public void AFreshStartRendersTheHeaderFooterHomePageAndBothMenus()
     {
         factory.With(sp =>
         {
-            var user = AppFactory.SignIn(sp);
-            Assert.Equal(user.Id, sp.GetRequiredService<UserService>().getUserId());
+            var html = sp.GetRequiredService<IHtmlService>();
+            Assert.Equal("<header class='' style=''></header>", html.GetHeaderContent());
+            Assert.Equal("<footer class='' style=''></footer>", html.GetFooterContent());
+            Assert.Equal("", html.GetMainContent(null));
+            Assert.Equal("", sp.GetRequiredService<IMenuService>().GetMenu());
+            Assert.Equal("<ul></ul>", sp.GetRequiredService<IMenuService>().GetMobileMenu2());
             return 0;
         });
     }

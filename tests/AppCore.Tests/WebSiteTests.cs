@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Linq.Expressions;
 using AppCore.Common;
 using AppCore.Models.Core;
 using AppCore.Models.Products;
@@ -27,6 +28,16 @@ public class WebSiteTests : IClassFixture<AppFactory<WebSiteTests>>
         return row;
     }
 
+    /// <summary>Reads, and changes where the test says, a row the start created.</summary>
+    T Seeded<T>(Expression<Func<T, bool>> which, Action<T> change = null) where T : class
+    {
+        using var context = factory.NewContext();
+        var row = context.Set<T>().Single(which);
+        change?.Invoke(row);
+        context.SaveChanges();
+        return row;
+    }
+
     string Run<TService>(Func<TService, string> call) => factory.With(sp => call(sp.GetRequiredService<TService>()));
 
     ResourceImagesFiles Image(string path) => Add(new ResourceImagesFiles { ResourceImagesFilesId = Guid.NewGuid(), LoadPath = path, Alt = "alt", PureLoadPath = "/img/", PureFileName = "a", Extenstion = "jpg" });
@@ -38,20 +49,18 @@ public class WebSiteTests : IClassFixture<AppFactory<WebSiteTests>>
     static BodyTemplate body;
     static Guid bannerId;
 
-    /// <summary>The site every test reads: templates, the active body, home and about pages (shelf holds the
-    /// news and product sections), a two-level menu and a banner.</summary>
+    /// <summary>The site every test reads: the start's templates (the menus with classes of their own, to tell
+    /// the levels apart), active body and home page, an about page and a shelf page (it holds the news and
+    /// product sections), a two-level menu and a banner.</summary>
     void Site()
     {
-        using (var context = factory.NewContext()) { if (context.MenuTemplate.Any()) return; }
-        Add(new MenuTemplate { MenuTemplateId = Constants.預設Menu樣板, MenuStart = "<ul class='menu'>", MenuEnd = "</ul>", ContentTag = "li", HtmlTag = "a", HtmlClass = "top", SubStart = "<ul>", SubEnd = "</ul>", SubHtmlTag = "a", SubHtmlClass = "sub" });
-        Add(new MobileMenuTemplate { MobileMenuTemplateId = Constants.預設MobileMenu樣板, MenuStart = "<nav>", MenuEnd = "</nav>", ContentTag = "div", HtmlTag = "a", HtmlClass = "m-top", SubStart = "<div class='m-sub'>", SubEnd = "</div>", SubHtmlTag = "span", SubHtmlClass = "m" });
-        Add(new BannerTemplate { BannerTemplateId = Constants.預設Banner樣板, BannerStart = "<div class='banner'>", BannerEnd = "</div>" });
-        Add(new NewsListTemplate { NewsListTemplateId = Constants.消息工具樣板, HtmlStart = "<div class='news-list'>", HtmlEnd = "</div>" });
-        Add(new ProductListTemplate { ProductListTemplateId = Constants.產品工具樣板, HtmlStart = "<div class='product-list'>", HtmlEnd = "</div>" });
-        home = Add(new PageContent { PageContentId = Constants.預設首頁ID, LCID = Lcid });
+        if (body != null) return;
+        Seeded<MenuTemplate>(e => e.MenuTemplateId == Constants.預設Menu樣板, t => (t.HtmlClass, t.SubHtmlClass) = ("top", "sub"));
+        Seeded<MobileMenuTemplate>(e => e.MobileMenuTemplateId == Constants.預設MobileMenu樣板, t => (t.HtmlClass, t.SubHtmlTag, t.SubHtmlClass) = ("m-top", "span", "m"));
+        home = Seeded<PageContent>(e => e.PageContentId == Constants.預設首頁ID);
+        body = Seeded<BodyTemplate>(e => e.BodyTemplateId == Constants.預設BODY樣板);
         about = Add(new PageContent { PageContentId = Guid.NewGuid(), LCID = Lcid });
         shelf = Add(new PageContent { PageContentId = Guid.NewGuid(), LCID = Lcid });
-        body = Add(new BodyTemplate { BodyTemplateId = Guid.NewGuid(), IsActive = true });
         var top = Add(new SiteMenu { Content = "Products", LinkType = 1, LCID = Lcid, SortBy = 1 });
         Add(new SiteMenu { Content = "About", LinkType = 0, PageKey = about.PageContentKey, SiteMenuParaentKey = top.SiteMenuKey, LevelNo = 1, LCID = Lcid });
         Add(new SiteMenu { Content = "Contact", LinkType = 6, LCID = Lcid, SortBy = 2, IsOpenNewWindow = true });
@@ -69,9 +78,9 @@ public class WebSiteTests : IClassFixture<AppFactory<WebSiteTests>>
         Assert.Equal("<li class='' style=''><a href='/public/products/' class='top' style=''>Products</a>"
             + $"<ul><li class='' style=''><a href='/public/page/{about.PageContentKey}' class='sub' style=''>About</a></li></ul></li>"
             + "<li class='' style=''><a href='/public/contactus' class='top' style='' target='_blank'>Contact</a></li>", Run<IMenuService>(s => s.GetMenu()));
-        Assert.Equal("<nav><div class='' style=''><a href='/public/products/' class='m-top' style=''>Products</a>"
-            + $"<div class='m-sub'><div class='' style=''><span href='/public/page/{about.PageContentKey}' class='m' style=''>About</span></div></div></div>"
-            + "<div class='' style=''><a href='/public/contactus' class='m-top' style='' target='_blank'>Contact</a></div></nav>", Run<IMenuService>(s => s.GetMobileMenu2()));
+        Assert.Equal("<ul><li class='' style=''><a href='/public/products/' class='m-top' style=''>Products</a>"
+            + $"<ul><li class='' style=''><span href='/public/page/{about.PageContentKey}' class='m' style=''>About</span></li></ul></li>"
+            + "<li class='' style=''><a href='/public/contactus' class='m-top' style='' target='_blank'>Contact</a></li></ul>", Run<IMenuService>(s => s.GetMobileMenu2()));
     }
 
     [Fact]
@@ -80,8 +89,8 @@ public class WebSiteTests : IClassFixture<AppFactory<WebSiteTests>>
         var other = Add(new BodyTemplate { BodyTemplateId = Guid.NewGuid() });
         Add(new Header { HeaderId = Guid.NewGuid(), BodyTemplateKey = other.BodyTemplateKey, LCID = Lcid });
         Add(new Header { HeaderId = Guid.NewGuid(), BodyTemplateKey = body.BodyTemplateKey, LCID = Lcid + 1 });
-        var header = Add(new Header { HeaderId = Guid.NewGuid(), BodyTemplateKey = body.BodyTemplateKey, LCID = Lcid, ClassStr = "head" });
-        var footer = Add(new Footer { FooterId = Guid.NewGuid(), BodyTemplateKey = body.BodyTemplateKey, LCID = Lcid, ClassStr = "foot" });
+        var header = Seeded<Header>(e => e.HeaderId == Constants.預設頁首ID, h => h.ClassStr = "head");
+        var footer = Seeded<Footer>(e => e.FooterId == Constants.預設頁腳ID, f => f.ClassStr = "foot");
         foreach (var (tag, sortBy) in new[] { ("MobileMenu", 4), ("Data", 2), ("Banner", 3), ("Menu", 1) })
             Add(new HeaderHtmlContent { HeaderId = header.HeaderId, HeaderKey = header.HeaderKey, SectionTag = tag, SortBy = sortBy, HeaderContentString = "<p>head</p>", BannerId = bannerId });
         Add(new FooterHtmlContent { FooterId = footer.FooterId, FooterKey = footer.FooterKey, SectionTag = "Menu", SortBy = 2 });
@@ -89,8 +98,8 @@ public class WebSiteTests : IClassFixture<AppFactory<WebSiteTests>>
 
         var menu = Run<IMenuService>(s => s.GetMenu());
         var mobile = Run<IMenuService>(s => s.GetMobileMenu2());
-        Assert.Equal($"<header class='head' style=''>{menu}<p>head</p><div class='banner'><i>1</i><i>2</i></div>{mobile}</header>", Run<IHtmlService>(s => s.GetHeaderContent()));
-        Assert.Equal($"<footer class='foot' style=''><p>foot</p><ul class='menu'>{menu}</ul></footer>", Run<IHtmlService>(s => s.GetFooterContent()));
+        Assert.Equal($"<header class='head' style=''>{menu}<p>head</p><div><i>1</i><i>2</i></div>{mobile}</header>", Run<IHtmlService>(s => s.GetHeaderContent()));
+        Assert.Equal($"<footer class='foot' style=''><p>foot</p><ul>{menu}</ul></footer>", Run<IHtmlService>(s => s.GetFooterContent()));
     }
 
     [Fact]
@@ -107,7 +116,7 @@ public class WebSiteTests : IClassFixture<AppFactory<WebSiteTests>>
         Assert.Contains("<li class='breadcrumb-item'><a href='/public/index'>首頁</a></li><li class='breadcrumb-item'><a href='/public/products/'>Products</a></li>"
             + "<li class='breadcrumb-item active' aria-current='page'>About</li>", breadcrumbs);
         var sections = "<div class='c'><p>about</p></div>" + Run<IProductService>(s => s.GetProduct(product.PageHtmlContentKey))
-            + "<div class='banner'><i>1</i><i>2</i></div>" + Run<INewsService>(s => s.GetNews(news.PageHtmlContentKey)) + Run<INewsService>(s => s.GetNews(topic.PageHtmlContentKey));
+            + "<div><i>1</i><i>2</i></div>" + Run<INewsService>(s => s.GetNews(news.PageHtmlContentKey)) + Run<INewsService>(s => s.GetNews(topic.PageHtmlContentKey));
         Assert.Contains("<h2 class='title' style='color:'>T</h2>", sections);
         Assert.Equal(breadcrumbs + sections, Run<IHtmlService>(s => s.GetMainContent(about.PageContentKey, true)));
         Assert.Equal(sections, Run<IHtmlService>(s => s.GetMainContent(about.PageContentKey)));
@@ -165,8 +174,8 @@ public class WebSiteTests : IClassFixture<AppFactory<WebSiteTests>>
         var tag = Add(new NewsTag { NewsTagId = Guid.NewGuid(), NewsTagName = "Events", LCID = Lcid });
         News News(string title, int viewCount, bool active = true, int lcid = 0, DateTime? start = null, DateTime? end = null) =>
             Add(new News { NewsId = Guid.NewGuid(), NewsTitle = title, NewsTagKey = tag.NewsTagKey, ViewCount = viewCount, IsActive = active, LCID = lcid == 0 ? Lcid : lcid, UploadStart = start, UploadEnd = end });
-        var a = News("News-A", 9, start: DateTime.Now.AddDays(-1), end: DateTime.Now.AddDays(1));
-        var b = News("News-B", 5);
+        var a = News("News-A", 5, start: DateTime.Now.AddDays(-1), end: DateTime.Now.AddDays(1));
+        var b = News("News-B", 9);
         var off = News("News-Off", 99, active: false);
         News("News-Old", 99, end: DateTime.Now.AddDays(-1));
         News("News-Soon", 99, start: DateTime.Now.AddDays(1));
@@ -178,15 +187,15 @@ public class WebSiteTests : IClassFixture<AppFactory<WebSiteTests>>
             Add(new PageHtmlContentNews { PageHtmlContentKey = picked.PageHtmlContentKey, NewsKey = news.NewsKey, SortBy = sortBy });
 
         var html = Run<INewsService>(s => s.GetNews(picked.PageHtmlContentKey));
-        Assert.StartsWith("<div class=''><h2 class='title' style='color:'></h2><div class='news-list'><div class='col-6 col-md-4'>", html);
-        Assert.True(html.IndexOf("News-B") < html.IndexOf("News-A"));
+        Assert.StartsWith("<div class=''><h2 class='title' style='color:'></h2><div><div class='col-6 col-md-4'>", html);
+        Assert.InRange(html.IndexOf("News-B"), 0, html.IndexOf("News-A"));
         Assert.DoesNotContain("News-Off", html);
         Assert.Contains("<img src='/img/n.jpg' alt='alt' class='product-image'>", html);
         Assert.Contains("> Events </a>", html);
 
         var mostViewed = Run<INewsService>(s => s.GetNews(Section(shelf, "Topic", 11, showType: 1, newsTagKey: tag.NewsTagKey, sortType: 2, maxCount: 2, rowCount1: 1).PageHtmlContentKey));
         Assert.Contains("owl-carousel", mostViewed);
-        Assert.True(mostViewed.IndexOf("News-A") < mostViewed.IndexOf("News-B"));
+        Assert.InRange(mostViewed.IndexOf("News-B"), 0, mostViewed.IndexOf("News-A"));
         var newest = Run<INewsService>(s => s.GetNews(Section(shelf, "News", 12, showType: 1, newsTagKey: tag.NewsTagKey, sortType: 1, maxCount: 1, rowCount1: 1).PageHtmlContentKey));
         Assert.DoesNotContain("owl-carousel", newest);
         Assert.Contains("News-B", newest);
@@ -222,8 +231,8 @@ public class WebSiteTests : IClassFixture<AppFactory<WebSiteTests>>
             Add(new PageHtmlContentProtucts { PageHtmlContentKey = picked.PageHtmlContentKey, ProductKey = product.ProductKey, SortBy = sortBy });
 
         var html = Run<IProductService>(s => s.GetProduct(picked.PageHtmlContentKey));
-        Assert.StartsWith("<div class=''><h2 class='title' style='color:'></h2><div class='product-list'><div class='col-6 col-md-4'>", html);
-        Assert.True(html.IndexOf("Cup-2") < html.IndexOf("Cup-1"));
+        Assert.StartsWith("<div class=''><h2 class='title' style='color:'></h2><div><div class='col-6 col-md-4'>", html);
+        Assert.InRange(html.IndexOf("Cup-2"), 0, html.IndexOf("Cup-1"));
         Assert.DoesNotContain("Cup-Off", html);
         Assert.Contains($"<a href='/public/product/{p1.ProductKey}/Cup-1'><img src='/img/p.jpg' alt='alt' class='product-image'></a>", html);
         Assert.Contains($"<a href='/public/products/{cups.ProductClassKey}/Cups'>Cups</a>", html);
@@ -231,7 +240,7 @@ public class WebSiteTests : IClassFixture<AppFactory<WebSiteTests>>
 
         var mostClicked = Run<IProductService>(s => s.GetProduct(Section(shelf, "Product", 21, showType: 1, productClassKey: cups.ProductClassKey, sortType: 2, maxCount: 2, rowCount1: 1).PageHtmlContentKey));
         Assert.Contains("owl-carousel", mostClicked);
-        Assert.True(mostClicked.IndexOf("Cup-2") < mostClicked.IndexOf("Cup-1"));
+        Assert.InRange(mostClicked.IndexOf("Cup-2"), 0, mostClicked.IndexOf("Cup-1"));
         var inClass = Run<IProductService>(s => s.GetProduct(Section(shelf, "Product", 22, showType: 1, productClassKey: cups.ProductClassKey, maxCount: 10).PageHtmlContentKey));
         Assert.True(inClass.IndexOf("Cup-1") > 0 && inClass.IndexOf("Cup-1") < inClass.IndexOf("Cup-2"));
         Assert.DoesNotContain("Cup-O", inClass);
@@ -252,7 +261,7 @@ public class WebSiteTests : IClassFixture<AppFactory<WebSiteTests>>
         Assert.EndsWith("</div><!-- 主分類結束 --></div>", classes);
         Assert.Contains($"href=\"#item{parent.InvestorsClassKey}\"", classes);
         Assert.Contains($"<a href = \"/public/investorsclass/{sub.InvestorsClassKey}\"> Annual</a>", classes);
-        Assert.True(classes.IndexOf("Reports") < classes.IndexOf("Meetings"));
+        Assert.InRange(classes.IndexOf("Reports"), 0, classes.IndexOf("Meetings"));
         Assert.DoesNotContain("Other culture", classes);
 
         var inClass = Run<IInvestorsService>(s => s.GetInvestorsClassItem(parent.InvestorsClassKey));

@@ -1,13 +1,17 @@
+using AppCore.Common;
 using AppCore.Context;
 using AppCore.Models.Core;
 using AppCore.Models.ViewModel;
+using AppCore.Models.WebSites;
 using AppCore.Service.Core;
 using Microsoft.EntityFrameworkCore;
 using Npgsql;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Text.Json;
 using System.Xml.Linq;
 
@@ -90,6 +94,37 @@ namespace AppCore.Service.Commons
                 }
 
             }
+        }
+
+        /// <summary>
+        /// Creates the default layout that the site renderers read by the fixed ids in Constants,
+        /// each row only while it is missing: the active body template with its header and footer
+        /// and the home page, for the current culture, and the menu, mobile-menu, banner, news-list
+        /// and product-list templates, in their plainest markup.
+        /// </summary>
+        public void TransDefaultSite()
+        {
+            var lcid = CultureInfo.CurrentCulture.LCID;
+            AddMissing(e => e.BodyTemplateId == Constants.預設BODY樣板, new BodyTemplate { BodyTemplateId = Constants.預設BODY樣板, IsActive = true });
+            // Saved first so the database fills in BodyTemplateKey, which the header and footer take.
+            _context.SaveChanges();
+            var bodyKey = _context.BodyTemplate.Where(e => e.BodyTemplateId == Constants.預設BODY樣板).Select(e => e.BodyTemplateKey).First();
+            AddMissing(e => e.HeaderId == Constants.預設頁首ID, new Header { HeaderId = Constants.預設頁首ID, IsDefault = true, BodyTemplateKey = bodyKey, LCID = lcid });
+            AddMissing(e => e.FooterId == Constants.預設頁腳ID, new Footer { FooterId = Constants.預設頁腳ID, IsDefault = true, BodyTemplateKey = bodyKey, LCID = lcid });
+            AddMissing(e => e.PageContentId == Constants.預設首頁ID, new PageContent { PageContentId = Constants.預設首頁ID, IsHomePage = 1, LCID = lcid });
+            AddMissing(e => e.MenuTemplateId == Constants.預設Menu樣板, new MenuTemplate { MenuTemplateId = Constants.預設Menu樣板,
+                MenuStart = "<ul>", MenuEnd = "</ul>", ContentTag = "li", HtmlTag = "a", SubStart = "<ul>", SubEnd = "</ul>", SubHtmlTag = "a" });
+            AddMissing(e => e.MobileMenuTemplateId == Constants.預設MobileMenu樣板, new MobileMenuTemplate { MobileMenuTemplateId = Constants.預設MobileMenu樣板,
+                MenuStart = "<ul>", MenuEnd = "</ul>", ContentTag = "li", HtmlTag = "a", SubStart = "<ul>", SubEnd = "</ul>", SubHtmlTag = "a" });
+            AddMissing(e => e.BannerTemplateId == Constants.預設Banner樣板, new BannerTemplate { BannerTemplateId = Constants.預設Banner樣板, BannerStart = "<div>", BannerEnd = "</div>" });
+            AddMissing(e => e.NewsListTemplateId == Constants.消息工具樣板, new NewsListTemplate { NewsListTemplateId = Constants.消息工具樣板, HtmlStart = "<div>", HtmlEnd = "</div>" });
+            AddMissing(e => e.ProductListTemplateId == Constants.產品工具樣板, new ProductListTemplate { ProductListTemplateId = Constants.產品工具樣板, HtmlStart = "<div>", HtmlEnd = "</div>" });
+            _context.SaveChanges();
+        }
+
+        private void AddMissing<T>(Expression<Func<T, bool>> exists, T row) where T : class
+        {
+            if (!_context.Set<T>().Any(exists)) { _context.Add(row); }
         }
     }
 }
