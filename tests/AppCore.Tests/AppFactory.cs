@@ -23,11 +23,9 @@ public class AppFactory : WebApplicationFactory<Program>
     public string Database { get; }
     public string WebRoot { get; }
     public string ConnectionString { get; }
-    readonly Action<IServiceCollection> services;
 
-    public AppFactory(string name, Action<IServiceCollection> services = null)
+    public AppFactory(string name)
     {
-        this.services = services;
         Database = "appcore_test_" + name.ToLowerInvariant();
         var source = Environment.GetEnvironmentVariable("ConnectionStrings__AppCore")
             ?? "Host=127.0.0.1;Port=5432;Database=appcore;Username=postgres;Password=postgres";
@@ -51,7 +49,6 @@ public class AppFactory : WebApplicationFactory<Program>
     {
         builder.UseSetting("ConnectionStrings:AppCore", ConnectionString);
         builder.UseWebRoot(WebRoot);
-        if (services != null) builder.ConfigureServices(services);
     }
 
     /// <summary>Stops the host and closes the pooled connections it left, so later classes have room.</summary>

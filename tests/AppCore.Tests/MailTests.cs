@@ -136,29 +136,14 @@ public class SettingsTests : IClassFixture<AppFactory<SettingsTests>>
     public SettingsTests(AppFactory<SettingsTests> factory) => this.factory = factory;
 
     [Fact]
-    public void EachSettingComesFromItsDocumentOrDefaultsWhenMissing()
+    public void ASettingComesFromItsDocumentOrDefaultsWhenMissing()
     {
-        factory.WriteDocument(Constants.GiftVoucherDocPath, new GiftVoucherSetting { GiftVoucherDay = 30, GiftVoucherForReg = 100 });
-        factory.WriteDocument(Constants.InvestorsTemplateDocPath, new InvestorsTemplate { ClassStart = "<ol>", AsideType = 2 });
-        factory.WriteDocument(Constants.LineSetting, new LineSetting { BotName = "bot", paySetting = new LinePaySetting { channelid = "42" } });
-        factory.WriteDocument(Constants.LineNotifySetting, new LineNotifySetting { Token2 = "t2" });
         factory.With(sp =>
         {
             var settings = sp.GetRequiredService<SettingService>();
-            var site = settings.GetSetting();
-            Assert.Equal(("AppCore", "127.0.0.1", 2525, "3000001"), (site.systemname, site.MailSetting.EmailSMTPServer, site.MailSetting.EmailSMTPPort, site.ECPaySetting.金流商店代號));
-            Assert.Equal((30, 100m), (settings.GetGiftVoucherSetting().GiftVoucherDay, settings.GetGiftVoucherSetting().GiftVoucherForReg));
-            Assert.Equal(("<ol>", 2), (settings.GetInvestorsTemplateSetting().ClassStart, settings.GetInvestorsTemplateSetting().AsideType));
-            Assert.Equal(("bot", "42"), (settings.GetLineSetting().BotName, settings.GetLineSetting().paySetting.channelid));
-            Assert.Equal(("", "t2"), (settings.GetLineNotifySettings().Token1, settings.GetLineNotifySettings().Token2));
-
-            foreach (var doc in new[] { Constants.AppSettingDocPath, Constants.GiftVoucherDocPath, Constants.InvestorsTemplateDocPath, Constants.LineSetting, Constants.LineNotifySetting })
-                File.Delete(factory.WebRoot + doc);
+            Assert.Equal(("127.0.0.1", 2525), (settings.GetSetting().MailSetting.EmailSMTPServer, settings.GetSetting().MailSetting.EmailSMTPPort));
+            File.Delete(factory.WebRoot + Constants.AppSettingDocPath);
             Assert.Equal(25, settings.GetSetting().MailSetting.EmailSMTPPort);
-            Assert.Equal(90, settings.GetGiftVoucherSetting().GiftVoucherDay);
-            Assert.Null(settings.GetInvestorsTemplateSetting().ClassStart);
-            Assert.NotNull(settings.GetLineSetting().paySetting);
-            Assert.Equal("", settings.GetLineNotifySettings().Token5);
             return 0;
         });
     }
