@@ -105,9 +105,12 @@ namespace AppCore.Exts
                 }
             }
 
+            bool firstOrder = true;
             foreach (var item in state.OrderByParameters)
             {
-                source = source.OrderBy(MemberPath(typeof(T), item.ColLab) + " " + Direction(item.OrderType));
+                string ordering = MemberPath(typeof(T), item.ColLab) + " " + Direction(item.OrderType);
+                source = firstOrder ? source.OrderBy(ordering) : ((IOrderedQueryable<T>)source).ThenBy(ordering);
+                firstOrder = false;
             }
 
             // Page is zero-based. For example, Page 2 with PageSize 10 skips 20 rows and returns
