@@ -73,7 +73,8 @@ namespace AppCore.Service.Commons
             var ListPrograms = _context.Program.Where(e=>e.IsActive==true).ToList();
             
             var pProg = ListPrograms.Where(e => e.ProgramId == Pid).FirstOrDefault();
-            // An unknown or inactive Pid leaves pProg null, and this line then throws.
+            // An unknown or inactive Pid leaves pProg null, and no crumbs are returned.
+            if (pProg == null) { return baseBreadcrumbItem; }
             if (pProg.PProgramId != null) {
                 var pprog = ListPrograms.Where(e => e.ProgramId == pProg.PProgramId).FirstOrDefault();
                 // A parent that is inactive is dropped, leaving only the page crumb.
