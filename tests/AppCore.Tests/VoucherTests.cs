@@ -202,5 +202,8 @@ public class VoucherTests : MailBoxTests, IClassFixture<AppFactory<VoucherTests>
         var credit = Assert.Single(factory.NewContext().GiftVoucherHistory.Where(h => h.SendJobKey == job.SendJobKey).ToList());
         Assert.True(credit.MemberKey == gus.NumberInfoKey && credit.IsActive && credit.GiftVoucherAmount == 50 && credit.GiveReason == "十二月好禮");
         Assert.Equal(EndOfDay(DateTime.Now.AddDays(90)), credit.eDate);
+
+        // a recipient that can't be mailed fails the job, so Hangfire retries it
+        Assert.ThrowsAny<Exception>(() => factory.With(sp => { sp.GetRequiredService<EPaperService>().ProcessSignalMail(-1); return 0; }));
     }
 }

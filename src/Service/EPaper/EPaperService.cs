@@ -133,9 +133,10 @@ namespace AppCore.Service.EPaper
             }
             catch (Exception ex)
             {
-                // All failures end here. The job finishes without throwing, so Hangfire does not
-                // retry it, and the recipient stays unmarked with no voucher.
+                // All failures are logged here and rethrown, so Hangfire marks the job failed and
+                // retries it.
                 _logger.LogError($"ProcessSignalMail:{ex}", "", SendJobTosKey);
+                throw;
             }
         }
         // 處理圖片來源

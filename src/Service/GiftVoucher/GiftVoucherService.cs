@@ -272,7 +272,7 @@ namespace AppCore.Service.GiftVoucher
                 {
                     var setting = _settingService.GetSetting();
                     // A missing member or history row makes the message building below throw. That
-                    // failure is only logged, and no mail is sent.
+                    // failure is logged and rethrown, and no mail is sent.
                     var recipient = _db.NumberInfo.Where(e => e.NumberInfoKey == NumberInfoKey).FirstOrDefault();
 
                     //發送信件
@@ -367,9 +367,9 @@ namespace AppCore.Service.GiftVoucher
             }
             catch (Exception ex)
             {
-                // Errors are swallowed here, so a scheduled job still counts as succeeded and is
-                // not retried.
+                // Errors are logged and rethrown, so Hangfire marks the job failed and retries it.
                 _logger.LogError(ex, "", GiftVoucherHistoryId);
+                throw;
             }
 
         }
