@@ -99,23 +99,23 @@ public class ErpTests : IClassFixture<AppFactory<ErpTests>>, IDisposable
     }
 
     [Fact]
-    public void TransCustomerWritesNothingWhenAUserCannotBeMade()
+    public void TransCustomerGoesOnWhenAUserCannotBeMade()
     {
         using (var context = factory.NewContext())
         {
             context.Customer.Add(new Customer { CustomerId = Guid.NewGuid(), CustomerNo = "K1", CustomerName = "Kept" });
             context.SaveChanges();
         }
-        var users = factory.NewContext().Users.Count();
-        // "Z 9" is no valid user name: Identity refuses it and the Customer role can't be given
+        // "Z 9" is no valid user name: Identity refuses it, and the customer is kept without a login
         FakeSource.Customers = new() { new comCustomer { ID = "K1", FullName = "Changed", ShortName = "K" }, new comCustomer { ID = "Z 9", FullName = "Zed", ShortName = "Z" } };
         FakeSource.Addresses = new();
-        Assert.False(Sync(s => s.TransCustomer(Company)));
+        Assert.True(Sync(s => s.TransCustomer(Company)));
 
         using var after = factory.NewContext();
-        Assert.Equal("Kept", after.Customer.Single(e => e.CustomerNo == "K1").CustomerName);
-        Assert.False(after.Customer.Any(e => e.CustomerNo == "Z 9"));
-        Assert.Equal(users, after.Users.Count());
+        Assert.Equal("Changed", after.Customer.Single(e => e.CustomerNo == "K1").CustomerName);
+        Assert.True(after.Customer.Any(e => e.CustomerNo == "Z 9"));
+        Assert.Equal(new[] { "Customer" }, Roles("K1"));
+        Assert.Null(User("Z 9"));
     }
 
     [Fact]
@@ -178,5 +178,10 @@ public class ErpTests : IClassFixture<AppFactory<ErpTests>>, IDisposable
         user = User("E01");
         Assert.Equal(("Chen Wei", "chen@example.com"), (user.EmpName, user.Email));
         Assert.Equal(users, factory.NewContext().Users.Count());
+
+        // a person Identity refuses gets no user, and those after it still get their role
+        FakeSource.Persons = new() { new comPerson { PersonID = "X 1", PersonName = "X", Email = "" }, new comPerson { PersonID = "E02", PersonName = "Lee", Email = "" } };
+        Assert.True(Sync(s => s.TransUser(Company)));
+        Assert.Equal(new[] { "Admin" }, Roles("E02"));
     }
 }

@@ -176,7 +176,10 @@ namespace AppCore.Service.GALVEVIA
                         // 取得新使用者
                         var user = _userManager.FindByNameAsync(item.ID).Result;
                         // 預設角色
-                        _userManager.AddToRoleAsync(user, "Customer").Wait();
+                        if (user != null)
+                        {
+                            _userManager.AddToRoleAsync(user, "Customer").Wait();
+                        }
                     }
 
                     // 更新
@@ -383,7 +386,10 @@ namespace AppCore.Service.GALVEVIA
                     foreach (var item in comPersons)
                     {
                         var user = _userManager.FindByNameAsync(item.PersonID).Result;
-                        _userManager.AddToRoleAsync(user, "Admin").Wait();
+                        if (user != null)
+                        {
+                            _userManager.AddToRoleAsync(user, "Admin").Wait();
+                        }
                     }
 
                     Result.Result = true;
