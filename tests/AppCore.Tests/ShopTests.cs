@@ -122,6 +122,9 @@ public class ShopTests : IClassFixture<AppFactory<ShopTests>>
             Assert.Equal("2403050001", numbers.GetOrderNo(day));
             Assert.Equal("P2403050004", numbers.GetPayNo(day, "P"));
             Assert.Equal("P2403060001", numbers.GetPayNo(day.AddDays(1), "P"));
+            // a number handed out but not yet saved is not handed out again
+            Assert.Equal("2403050002", numbers.GetOrderNo(day));
+            Assert.Equal("P2403060002", numbers.GetPayNo(day.AddDays(1), "P"));
             return 0;
         });
     }

@@ -2,6 +2,7 @@ using AppCore.Context;
 using AppCore.Models.Orders;
 using System;
 using System.Linq;
+using System.Collections.Generic;
 using Microsoft.EntityFrameworkCore;
 using Z.EntityFramework.Plus;
 using AppCore.Models.Core;
@@ -32,6 +33,23 @@ namespace AppCore.Service.Orders
         /// read the same last number; a second process is not covered.
         /// </summary>
         private static object locker = new object();
+        private static Dictionary<string, int> issuedNos = new Dictionary<string, int>();
+
+        /// <summary>
+        /// Raises the number past the highest one this process handed out under the same key, and
+        /// records it, so a caller that has not saved its row yet is not given the same number
+        /// again. Called under the lock.
+        /// </summary>
+        private static int NotIssuedBefore(string issuedKey, int number)
+        {
+            if (issuedNos.TryGetValue(issuedKey, out int issued) && issued >= number)
+            {
+                number = issued + 1;
+            }
+            issuedNos[issuedKey] = number;
+            return number;
+        }
+
         public string GetOrderNo(DateTime targetDate, string StartSymbo = "")
         {
             lock (locker)
@@ -59,6 +77,8 @@ namespace AppCore.Service.Orders
                         STR = STR.Replace(DateStr, "");
                         OrderNo = int.Parse(STR) + 1;
                     }
+
+                    OrderNo = NotIssuedBefore("Order" + ReturnStr + DateStr, OrderNo);
 
                     // Example: prefix "S", 2024-03-05 and a last number "S2403050007" give
                     // "S2403050008".
@@ -94,6 +114,7 @@ namespace AppCore.Service.Orders
                         OrderNo = int.Parse(STR) + 1;
                     }
 
+                    OrderNo = NotIssuedBefore("Pay" + ReturnStr + DateStr, OrderNo);
                     ReturnStr += DateStr + OrderNo.ToString("0000");
                     return ReturnStr;
                 }
