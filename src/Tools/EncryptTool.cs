@@ -23,26 +23,26 @@ namespace AppCore.Tools
 
                 // 使用key 和iv 轉換出byte格式，才能使用在加密解密的方法上
                 //CryptoKey 不管幾個字都轉成 32 位
-                SHA256 keyMd5 = SHA256.Create();
-                byte[] key = keyMd5.ComputeHash(Encoding.UTF8.GetBytes(CryptoKey));
+                SHA256 keySha256 = SHA256.Create();
+                byte[] key = keySha256.ComputeHash(Encoding.UTF8.GetBytes(CryptoKey));
 
                 //CryptoKey 不管幾個字都轉成 16 位
                 MD5 ivMd5 = MD5.Create();
                 byte[] iv = ivMd5.ComputeHash(Encoding.UTF8.GetBytes(CryptoKey));
                 aes.Key = key;
                 aes.IV = iv;
-                byte[] xBuff = null;
+                byte[] resultBytes = null;
 
                 using (MemoryStream ms = new MemoryStream())
                 {
                     using (CryptoStream cs = new CryptoStream(ms, aes.CreateEncryptor(), CryptoStreamMode.Write))
                     {
-                        byte[] xXml = Encoding.UTF8.GetBytes(SourceStr);
-                        cs.Write(xXml, 0, xXml.Length);
+                        byte[] sourceBytes = Encoding.UTF8.GetBytes(SourceStr);
+                        cs.Write(sourceBytes, 0, sourceBytes.Length);
                         cs.FlushFinalBlock();
 
-                        xBuff = ms.ToArray();
-                        encrypt = Convert.ToBase64String(xBuff);
+                        resultBytes = ms.ToArray();
+                        encrypt = Convert.ToBase64String(resultBytes);
                     }
                 }
             }
@@ -62,8 +62,8 @@ namespace AppCore.Tools
             {
                 Aes aes = Aes.Create();
                 //CryptoKey 不管幾個字都轉成 32 位
-                SHA256 keyMd5 = SHA256.Create();
-                byte[] key = keyMd5.ComputeHash(Encoding.UTF8.GetBytes(CryptoKey));
+                SHA256 keySha256 = SHA256.Create();
+                byte[] key = keySha256.ComputeHash(Encoding.UTF8.GetBytes(CryptoKey));
 
                 //CryptoKey 不管幾個字都轉成 16 位
                 MD5 ivMd5 = MD5.Create();
@@ -72,18 +72,18 @@ namespace AppCore.Tools
                 aes.Key = key;
                 aes.IV = iv;
 
-                byte[] xXml = Convert.FromBase64String(SourceStr);
-                byte[] xBuff = null;
+                byte[] sourceBytes = Convert.FromBase64String(SourceStr);
+                byte[] resultBytes = null;
 
                 using (MemoryStream ms = new MemoryStream())
                 {
                     using (CryptoStream cs = new CryptoStream(ms, aes.CreateDecryptor(), CryptoStreamMode.Write))
                     {
-                        cs.Write(xXml, 0, xXml.Length);
+                        cs.Write(sourceBytes, 0, sourceBytes.Length);
                         cs.FlushFinalBlock();
 
-                        xBuff = ms.ToArray();
-                        decrypt = Encoding.UTF8.GetString(xBuff);
+                        resultBytes = ms.ToArray();
+                        decrypt = Encoding.UTF8.GetString(resultBytes);
                     }
                 }
             }
