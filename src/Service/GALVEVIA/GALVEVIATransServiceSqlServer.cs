@@ -60,9 +60,7 @@ namespace AppCore.Service.GALVEVIA
                     var customers = _context.Customer.ToList();
                     var customerClients = _context.CustomerClient.ToList();
                     var createCustomers = new List<Customer>();
-                    var updateCustomers = new List<Customer>();
                     var createCustomerClients = new List<CustomerClient>();
-                    var updateCustomerClients = new List<CustomerClient>();
 
                     // 取得使用者資料
                     List<UserInfo> users = _context.Users.ToList();
@@ -263,7 +261,6 @@ namespace AppCore.Service.GALVEVIA
                     // 取得產品資料
                     List<Product> products = _context.Product.ToList();
                     var createproducts = new List<Product>();
-                    var updtateproducts = new List<Product>();
 
                     foreach (var item in comProducts)
                     {
@@ -327,7 +324,6 @@ namespace AppCore.Service.GALVEVIA
                 try
                 {
                     // 轉入人員為使用者
-                    int i = 0;
                     foreach (var item in comPersons)
                     {
                         var check = users.Where(e => e.UserNo == item.PersonID).FirstOrDefault();
@@ -374,13 +370,10 @@ namespace AppCore.Service.GALVEVIA
                                 });
                             }
                         }
-                        i++;
                     }
 
                     // 更新
                     _context.SaveChanges();
-
-                    var test = i.ToString();
 
                     // 預設角色
                     foreach (var item in comPersons)
