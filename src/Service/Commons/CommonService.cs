@@ -76,10 +76,10 @@ namespace AppCore.Service.Commons
             // An unknown or inactive Pid leaves pProg null, and no crumbs are returned.
             if (pProg == null) { return baseBreadcrumbItem; }
             if (pProg.PProgramId != null) {
-                var pprog = ListPrograms.Where(e => e.ProgramId == pProg.PProgramId).FirstOrDefault();
+                var parentProg = ListPrograms.Where(e => e.ProgramId == pProg.PProgramId).FirstOrDefault();
                 // A parent that is inactive is dropped, leaving only the page crumb.
-                if (pprog!=null) {
-                    baseBreadcrumbItem.Add(new BreadcrumbItem(pprog.ProgramName, pprog.ProgramUrl, false));
+                if (parentProg!=null) {
+                    baseBreadcrumbItem.Add(new BreadcrumbItem(parentProg.ProgramName, parentProg.ProgramUrl, false));
                 }
             }
             // Both crumbs are built with the disabled flag false, so each stays clickable.
