@@ -27,7 +27,7 @@ namespace AppCore.Service.Orders
         {
             using (AppCoreContext db = new AppCoreContext(_dbOptions))
             {
-                using (var dbContext = db.Database.BeginTransaction())
+                using (var transaction = db.Database.BeginTransaction())
                 {
                     try
                     {
@@ -76,13 +76,13 @@ namespace AppCore.Service.Orders
                                 GiftVoucherAmount = total,
                             });
                             db.SaveChanges();
-                            dbContext.Commit();
+                            transaction.Commit();
                         }
                     }
                     catch (Exception ex)
                     {
                         // The exception is logged and swallowed, so callers get no failure signal.
-                        dbContext.Rollback();
+                        transaction.Rollback();
                         _logger.LogError(ex, "");
                     }
                 }
