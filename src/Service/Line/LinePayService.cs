@@ -177,9 +177,9 @@ namespace AppCore.Service.Line
                         webclient.DefaultRequestHeaders.Add("X-LINE-Authorization", signature);
 
                         StringContent content = new StringContent(requestInfo, Encoding.UTF8, "application/json");
-                        var responseTask =await webclient.PostAsync(BaseRequestUrl + URL, content);
+                        var responseMessage =await webclient.PostAsync(BaseRequestUrl + URL, content);
 
-                        string _result = await responseTask.Content.ReadAsStringAsync();
+                        string _result = await responseMessage.Content.ReadAsStringAsync();
                         Response = JsonConvert.DeserializeObject<LinePayReturn>(_result);
                         // The returned transaction id is stored on the order because confirm
                         // builds its URL from it; a failed response with no info throws here and
@@ -220,7 +220,7 @@ namespace AppCore.Service.Line
 
                 var form = new LinePayConfirm
                 {
-                    amount = (decimal)(int)_Order.FTotal,
+                    amount = (int)_Order.FTotal,
                     currency = "TWD",
                 };
 
@@ -248,9 +248,9 @@ namespace AppCore.Service.Line
                     StringContent content = new StringContent(requestInfo, Encoding.UTF8, "application/json");
                     var responseMessage = await webclient.PostAsync(BaseRequestUrl + URL, content);
 
-                    var responseTask = await responseMessage.Content.ReadAsStringAsync();
+                    var responseBody = await responseMessage.Content.ReadAsStringAsync();
 
-                    Response = JsonConvert.DeserializeObject<LinePayConfirmReturn>(responseTask);
+                    Response = JsonConvert.DeserializeObject<LinePayConfirmReturn>(responseBody);
 
                 }
                 return Response;
@@ -300,9 +300,9 @@ namespace AppCore.Service.Line
                     webclient.DefaultRequestHeaders.Add("X-LINE-Authorization-Nonce", nonce);
                     webclient.DefaultRequestHeaders.Add("X-LINE-Authorization", signature);
 
-                    var responseTask = await webclient.PostAsync(BaseRequestUrl + URL, null);
+                    var responseMessage = await webclient.PostAsync(BaseRequestUrl + URL, null);
 
-                    string _result = await responseTask.Content.ReadAsStringAsync();
+                    string _result = await responseMessage.Content.ReadAsStringAsync();
                     Response = JsonConvert.DeserializeObject<LinePayRefundReturn>(_result);
 
                 }
