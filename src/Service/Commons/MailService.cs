@@ -34,7 +34,7 @@ namespace AppCore.Service.Commons
         /// Accepts the server certificate only when there are no policy errors, the same rule as
         /// default validation.
         /// </summary>
-        bool EasyCertCheck(object sender, X509Certificate cert, X509Chain chain, System.Net.Security.SslPolicyErrors error)
+        bool CheckServerCertificate(object sender, X509Certificate cert, X509Chain chain, System.Net.Security.SslPolicyErrors error)
         {
             return error == System.Net.Security.SslPolicyErrors.None;
         }
@@ -72,7 +72,7 @@ namespace AppCore.Service.Commons
                 
                 message.Body = builder.ToMessageBody();
 
-                smtp.ServerCertificateValidationCallback += EasyCertCheck;
+                smtp.ServerCertificateValidationCallback += CheckServerCertificate;
                 // The third argument is a bool, so true means SSL on connect; false lets MailKit
                 // choose from the port.
                 smtp.Connect(this.EmailSMTPServer, this.EmailSMTPPort, this.IsSSL);
@@ -117,7 +117,7 @@ namespace AppCore.Service.Commons
 
                 message.Body = builder.ToMessageBody();
 
-                smtp.ServerCertificateValidationCallback += EasyCertCheck;
+                smtp.ServerCertificateValidationCallback += CheckServerCertificate;
                 smtp.Connect(this.EmailSMTPServer, this.EmailSMTPPort, this.IsSSL);
                 smtp.AuthenticationMechanisms.Remove("XOAUTH2");
                 smtp.Authenticate(this.smtpuser, this.smtppwd);
@@ -135,7 +135,7 @@ namespace AppCore.Service.Commons
                 // Adds a sender on top of any the caller set, so a message already carrying From
                 // ends up with two.
                 message.From.Add(new MailboxAddress(this.fromuser, this.smtpuser));
-                smtp.ServerCertificateValidationCallback += EasyCertCheck;
+                smtp.ServerCertificateValidationCallback += CheckServerCertificate;
                 smtp.Connect(this.EmailSMTPServer, this.EmailSMTPPort, this.IsSSL);
                 smtp.AuthenticationMechanisms.Remove("XOAUTH2");
                 smtp.Authenticate(this.smtpuser, this.smtppwd);

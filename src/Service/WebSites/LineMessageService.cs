@@ -57,7 +57,7 @@ namespace AppCore.Service.WebSites
         /// </summary>
         protected async Task<bool> SendNotify(string Token, string Message)
         {
-            bool flag = false;
+            bool sent = false;
             try
             {
                 using (HttpClient httpClient = _httpClientFactory.CreateClient())
@@ -73,11 +73,11 @@ namespace AppCore.Service.WebSites
                         string result = await response.Content.ReadAsStringAsync();
                         if (response.StatusCode == HttpStatusCode.OK)
                         {
-                            flag = true;
+                            sent = true;
                         }
                         else
                         {
-                            flag = false;
+                            sent = false;
                         }
                     }
                 }
@@ -85,9 +85,9 @@ namespace AppCore.Service.WebSites
             catch (Exception ex)
             {
                 Console.Write(ex);
-                flag = false;
+                sent = false;
             }
-            return flag;
+            return sent;
         }
 
     }
