@@ -54,7 +54,7 @@ namespace AppCore.Tools
                 claims.Add(new Claim(ClaimTypes.Role, role.Name));
             }
 
-            // Create Singing Credentials
+            // Create Signing Credentials
             var signinCredentials = new SigningCredentials(
                 new SymmetricSecurityKey(Encoding.UTF8.GetBytes(configuration["Tokens:IssuerSigningKey"])), 
                 "HS512");
@@ -88,7 +88,7 @@ namespace AppCore.Tools
             var issuer = configuration["Tokens:ValidIssuer"];
             var audience = configuration["Tokens:ValidAudience"];
 
-            // Create Singing Credentials
+            // Create Signing Credentials
             var signinCredentials = new SigningCredentials(
                                             new SymmetricSecurityKey(Encoding.UTF8.GetBytes(configuration["Tokens:IssuerSigningKey"])),
                                             "HS512");

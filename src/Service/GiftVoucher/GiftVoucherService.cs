@@ -173,8 +173,8 @@ namespace AppCore.Service.GiftVoucher
                             // Pending credit gets neither until it is activated. Both are
                             // scheduled one second out so they run after the history row above has
                             // been saved and read it back from the database.
-                            BackgroundJob.Schedule<GiftVoucherService>(e => e.SendGiftVoucherEmail(giftVoucherHistoryId, memberData.NumberInfoKey, Reason), TimeSpan.FromSeconds(1));//使用hangFile等待 finishSendEmailVoucher資料回寫後再執行寄送
-                            BackgroundJob.Schedule<GiftVoucherService>(e => e.ReCountGiftVoucher(memberData.NumberInfoKey), TimeSpan.FromSeconds(1));//使用hangFile等待 finishSendEmailVoucher資料回寫後再執行寄送
+                            BackgroundJob.Schedule<GiftVoucherService>(e => e.SendGiftVoucherEmail(giftVoucherHistoryId, memberData.NumberInfoKey, Reason), TimeSpan.FromSeconds(1));//使用Hangfire等待 finishSendEmailVoucher資料回寫後再執行寄送
+                            BackgroundJob.Schedule<GiftVoucherService>(e => e.ReCountGiftVoucher(memberData.NumberInfoKey), TimeSpan.FromSeconds(1));//使用Hangfire等待 finishSendEmailVoucher資料回寫後再執行寄送
                         }
                     }
 
@@ -521,7 +521,7 @@ namespace AppCore.Service.GiftVoucher
                     {
                         // i stays 1, so job n is delayed n seconds. For example, 100 members
                         // spread their mails over 100 seconds instead of sending them all at once.
-                        BackgroundJob.Schedule<GiftVoucherService>(e => e.SendGiftVoucherEmail(item.GiftVoucherHistoryId, item.MemberKey, item.GiveReason), TimeSpan.FromSeconds(i * time));//使用hangFile等待 finishSendEmailVoucher資料回寫後再執行寄送
+                        BackgroundJob.Schedule<GiftVoucherService>(e => e.SendGiftVoucherEmail(item.GiftVoucherHistoryId, item.MemberKey, item.GiveReason), TimeSpan.FromSeconds(i * time));//使用Hangfire等待 finishSendEmailVoucher資料回寫後再執行寄送
                         time++;
                     }
                 }
