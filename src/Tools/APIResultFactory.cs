@@ -16,7 +16,7 @@ namespace AppCore.Tools
             {
                 Status = aPIResultStatus,
                 ErrorCode = (int)errorMessageEnum,
-                Message = ((int)errorMessageEnum == 0) ? "" : $"錯誤代碼 {(int)errorMessageEnum}, {ErrorMessageMapping.Instance.GetErrorMessage(errorMessageEnum)}",
+                Message = (errorMessageEnum == ErrorMessageEnum.None) ? "" : $"錯誤代碼 {(int)errorMessageEnum}, {ErrorMessageMapping.Instance.GetErrorMessage(errorMessageEnum)}",
                 HTTPStatus = statusCodes,
                 Payload = payload
             };

@@ -15,6 +15,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Z.EntityFramework.Plus;
+using static AppCore.Models.ViewModels.FrontStage.NewebpayModel;
 
 namespace AppCore.Service.EPaper
 {
@@ -118,7 +119,7 @@ namespace AppCore.Service.EPaper
                             CreatedTime = DateTime.Now,
                             LastUpdatedBy = Guid.Empty,
                             LastUpdatedTime = DateTime.Now,
-                            HistoryType = 0,
+                            HistoryType = (short)GiftVoucherHistoryEnum.新增,
                             MemberKey = MemberKey,
                             GiftVoucherDay = GiftVoucherSetting.GiftVoucherDay,
                             GiveReason = string.IsNullOrEmpty(maindata.SendJobName) ? "電子報發送購物金" : maindata.SendJobName,
