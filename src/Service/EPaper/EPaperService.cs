@@ -48,14 +48,14 @@ namespace AppCore.Service.EPaper
         /// </summary>
         public void ProcessEpaper(int SendJobKey)
         {
-            var List = _context.SendJobTos.Where(e => e.SendJobKey == SendJobKey).ToList();
+            var recipients = _context.SendJobTos.Where(e => e.SendJobKey == SendJobKey).ToList();
             var num = 10;
-            for (int i = 0; i < List.Count; i++)
+            for (int i = 0; i < recipients.Count; i++)
             {
                 // Recipient i is delayed by ten times i seconds, so the first is sent at once and
                 // the fourth after 30 seconds. The key is read when the job is scheduled, so each
                 // job stores its own recipient key.
-                BackgroundJob.Schedule<EPaperService>(e => e.ProcessSignalMail(List[i].SendJobTosKey), TimeSpan.FromSeconds(num * i));
+                BackgroundJob.Schedule<EPaperService>(e => e.ProcessSignalMail(recipients[i].SendJobTosKey), TimeSpan.FromSeconds(num * i));
             }
         }
         public void ProcessSignalMail(int SendJobTosKey)
