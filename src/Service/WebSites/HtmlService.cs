@@ -26,7 +26,7 @@ namespace AppCore.Service.WebSites
         /// and fills.
         /// </summary>
         protected ViewWebSiteDataPack WebPack = null;
-        private IMenuService _service = null;        
+        private IMenuService _menuService = null;        
         private readonly AppCoreContext _context;
         IWebHostEnvironment _webHostEnvironment;
         private ILogger<IHtmlService> _logger = null;
@@ -48,7 +48,7 @@ namespace AppCore.Service.WebSites
             _context = context;
             _webHostEnvironment = webHostEnvironment;
             _logger = logger;
-            _service = service;
+            _menuService = service;
             _bannerService = bannerService;
             _productService = productService;
             _newsService = newsService;
@@ -130,7 +130,7 @@ namespace AppCore.Service.WebSites
                         htmlstring += item.HeaderContentString;
                         break;
                     case "Menu":                        
-                        string Menu = _service.GetMenu();
+                        string Menu = _menuService.GetMenu();
                         htmlstring += Menu;
                         break;
                     case "Banner":  
@@ -147,7 +147,7 @@ namespace AppCore.Service.WebSites
                     case "MobileMenu":                        
                         // In the header the menu is written without the MenuStart/MenuEnd wrapper;
                         // only the footer wraps it.
-                        string MenuContent = _service.GetMobileMenu2();
+                        string MenuContent = _menuService.GetMobileMenu2();
                         htmlstring = htmlstring + MenuContent;
                         break;
                     default:
@@ -175,7 +175,7 @@ namespace AppCore.Service.WebSites
                         htmlstring = htmlstring + item.FooterContentString;
                         break;
                     case "Menu":                        
-                        string Menu = WebPack.menutemp.MenuStart + _service.GetMenu() + WebPack.menutemp.MenuEnd;
+                        string Menu = WebPack.menutemp.MenuStart + _menuService.GetMenu() + WebPack.menutemp.MenuEnd;
                         htmlstring = htmlstring + Menu;                        
                         break;
                     default:

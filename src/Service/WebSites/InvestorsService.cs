@@ -113,7 +113,7 @@ namespace AppCore.Service.WebSites
                 // Starts as an empty category so that key 0 passes the null check below. For any
                 // other key, FirstOrDefault replaces it with null when the key is unknown, and the
                 // check then skips the intro HTML.
-                InvestorsClass lstClassObj = new InvestorsClass();
+                InvestorsClass investorsClass = new InvestorsClass();
                 // Loads every entry for the current language and filters by category in memory
                 // afterwards.
                 List<Investors> lstObj = _context.Investors.Where(e => e.LCID == System.Globalization.CultureInfo.CurrentCulture.LCID).OrderBy(e => e.SortBy).ToList();
@@ -124,11 +124,11 @@ namespace AppCore.Service.WebSites
                     lstObj = lstObj.Where(e => e.InvestorsClassKey == InvestorsClassKey).ToList();
                     // This category lookup matches on the key alone, without the LCID filter used
                     // for the entries.
-                    lstClassObj = _context.InvestorsClass.Where(e => e.InvestorsClassKey == InvestorsClassKey).FirstOrDefault();
+                    investorsClass = _context.InvestorsClass.Where(e => e.InvestorsClassKey == InvestorsClassKey).FirstOrDefault();
                 }
-                if (lstClassObj != null && lstClassObj.HtmlContent != null)
+                if (investorsClass != null && investorsClass.HtmlContent != null)
                 {
-                    strHtmlContent += lstClassObj.HtmlContent;
+                    strHtmlContent += investorsClass.HtmlContent;
                 }
                 strHtmlContent += @"<!-- List -->
                        <div class=""row investor-list"">";
