@@ -42,10 +42,10 @@ public static class LinePay
         app.MapGet(PayPagePath, (long transactionId, StandInState state) =>
         {
             if (!state.LinePayRequests.TryGetValue(transactionId, out var request)) return Results.NotFound();
-            var form = JsonNode.Parse(request);
-            var confirmUrl = form?["redirectUrls"]?["confirmUrl"]?.ToString() ?? "";
+            var payment = JsonNode.Parse(request);
+            var confirmUrl = payment?["redirectUrls"]?["confirmUrl"]?.ToString() ?? "";
             var sep = confirmUrl.Contains('?') ? "&" : "?";
-            return Results.Redirect($"{confirmUrl}{sep}transactionId={transactionId}&orderId={Uri.EscapeDataString(form?["orderId"]?.ToString() ?? "")}");
+            return Results.Redirect($"{confirmUrl}{sep}transactionId={transactionId}&orderId={Uri.EscapeDataString(payment?["orderId"]?.ToString() ?? "")}");
         });
     }
 

@@ -25,7 +25,7 @@ public static class BatchExtensions
         var row = updateFactory.Parameters[0];
         return query.ExecuteUpdate(setters =>
         {
-            var setter = SetPropertyMethod.DeclaringType.MakeGenericType(typeof(T));
+            var buildersType = SetPropertyMethod.DeclaringType.MakeGenericType(typeof(T));
             foreach (var binding in init.Bindings.Cast<MemberAssignment>())
             {
                 var type = binding.Expression.Type;
@@ -34,7 +34,7 @@ public static class BatchExtensions
                 var readsRow = new RowFinder(row).Finds(binding.Expression);
                 var value = readsRow ? Expression.Lambda(typeof(Func<,>).MakeGenericType(typeof(T), type), binding.Expression, row)
                     : Expression.Lambda(binding.Expression).Compile().DynamicInvoke();
-                var method = setter.GetMethods().First(m => m.MetadataToken == (readsRow ? SetPropertyMethod : SetPropertyValueMethod).MetadataToken).MakeGenericMethod(type);
+                var method = buildersType.GetMethods().First(m => m.MetadataToken == (readsRow ? SetPropertyMethod : SetPropertyValueMethod).MetadataToken).MakeGenericMethod(type);
                 method.Invoke(setters, new object[] { property, value });
             }
         });

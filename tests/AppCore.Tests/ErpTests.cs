@@ -61,9 +61,9 @@ public class ErpTests : IClassFixture<AppFactory<ErpTests>>, IDisposable
             context.CompanyList.Add(new CompanyList { CompanyListId = id, CompanyListName = "A", GALVEVIAIp = "erp-host", GALVEVIADbName = "ERPDB", GALVEVIADbUser = "sa", CHIDBPwd = "pw" });
             context.SaveChanges();
         }
-        var db = (Func<Guid, string>)(g => Run(sp => sp.GetRequiredService<GALVEVIADbService>().GetGalveviaConnectionString(g)));
-        Assert.StartsWith("Data Source=erp-host;Initial Catalog=ERPDB;Persist Security Info=True;User ID=sa;Password=pw;", db(id));
-        Assert.Equal("", db(Guid.NewGuid()));
+        string ConnectionString(Guid company) => Run(sp => sp.GetRequiredService<GALVEVIADbService>().GetGalveviaConnectionString(company));
+        Assert.StartsWith("Data Source=erp-host;Initial Catalog=ERPDB;Persist Security Info=True;User ID=sa;Password=pw;", ConnectionString(id));
+        Assert.Equal("", ConnectionString(Guid.NewGuid()));
     }
 
     [Fact]
@@ -131,13 +131,13 @@ public class ErpTests : IClassFixture<AppFactory<ErpTests>>, IDisposable
             new ViewComBillAccounts { FundBillNo = "B1", BillNO = "B1" },
             new ViewComBillAccounts { FundBillNo = "B2", BillNO = "B2", ContactPerson = "Wang", CustAddress = "Taichung", ZipCode = "400", ContactPhone = "04-1" },
         };
-        var by = Guid.NewGuid();
-        Assert.True(Sync(s => s.TransOrder(Company, DateTime.Now, by)));
+        var createdBy = Guid.NewGuid();
+        Assert.True(Sync(s => s.TransOrder(Company, DateTime.Now, createdBy)));
 
         using var after = factory.NewContext();
         Assert.Equal(1, after.OrderMaster.Count(e => e.OrderNo == "B1"));
         var order = after.OrderMaster.Single(e => e.OrderNo == "B2");
-        Assert.Equal(("Wang", "Taichung", "400", "04-1", by), (order.Contactor, order.Address, order.ReceiverZipCode, order.Phone1, order.CreatedBy));
+        Assert.Equal(("Wang", "Taichung", "400", "04-1", createdBy), (order.Contactor, order.Address, order.ReceiverZipCode, order.Phone1, order.CreatedBy));
     }
 
     [Fact]

@@ -80,8 +80,8 @@ public class VoucherTests : MailBoxTests, IClassFixture<AppFactory<VoucherTests>
         {
             db.GiftVoucherHistory.AddRange(first, expired, Credit(ben, 300, true, now.AddDays(-1), DateTime.MaxValue),
                 Credit(ben, 1000, false, now.AddDays(-1), now.AddDays(10)), Credit(ben, 400, true, now.AddDays(1), now.AddDays(10)));
-            foreach (var (credit, amount, on) in new[] { (first, 200m, order), (first, 100m, order), (expired, 100m, Guid.NewGuid()) })
-                db.GiftVoucherDebitHistory.Add(new GiftVoucherDebitHistory { GiftVoucherDebitHistoryId = Guid.NewGuid(), GiftVoucherHistoryId = credit.GiftVoucherHistoryId, GiftVoucherDebitAmount = amount, OrderMasterId = on, DebitDate = now });
+            foreach (var (credit, amount, orderId) in new[] { (first, 200m, order), (first, 100m, order), (expired, 100m, Guid.NewGuid()) })
+                db.GiftVoucherDebitHistory.Add(new GiftVoucherDebitHistory { GiftVoucherDebitHistoryId = Guid.NewGuid(), GiftVoucherHistoryId = credit.GiftVoucherHistoryId, GiftVoucherDebitAmount = amount, OrderMasterId = orderId, DebitDate = now });
             db.SaveChanges();
         }
         decimal stored() => factory.NewContext().GiftVoucher.Single(g => g.MemberKey == ben.NumberInfoKey).GiftVoucherAmount;
