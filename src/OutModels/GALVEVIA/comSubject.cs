@@ -143,7 +143,7 @@ namespace AppCore.OutModels.GALVEVIA
 
 		/// <summary>
 		/// Non-nullable flag, so a row saved without setting it stores false. Compare with
-		/// comSubjectEx, which differs from this class only in Unit: 8 characters here, 4 there.
+		/// comSubjectEx, which has the same columns.
 		/// </summary>
 		public bool SurplusDire { get; set; }
 

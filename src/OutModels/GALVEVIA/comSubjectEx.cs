@@ -42,7 +42,7 @@ namespace AppCore.OutModels.GALVEVIA
 
 		/// <summary>
 		/// Kept as a short beside CurrID. An unset value is 0. This class matches comSubject column
-		/// for column except that Unit holds only 4 characters here instead of 8.
+		/// for column.
 		/// </summary>
 		public short CurrCheck { get; set; }
 
@@ -129,7 +129,7 @@ namespace AppCore.OutModels.GALVEVIA
 		///计量单位编码
 		/// </summary>
 		[Required]
-		[StringLength(4)]
+		[StringLength(8)]
 		public string Unit { get; set; }
 
 		/// <summary>
@@ -143,8 +143,7 @@ namespace AppCore.OutModels.GALVEVIA
 		public short CashBank { get; set; }
 
 		/// <summary>
-		/// Non-nullable flag, so a row saved without setting it stores false. A Unit copied from
-		/// comSubject can be up to 8 characters, but only 4 fit here.
+		/// Non-nullable flag, so a row saved without setting it stores false.
 		/// </summary>
 		public bool SurplusDire { get; set; }
 
