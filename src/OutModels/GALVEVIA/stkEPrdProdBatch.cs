@@ -11,7 +11,7 @@ namespace AppCore.OutModels.GALVEVIA;
 public class stkEPrdProdBatch
 {
     [Key]
-    public int Flag { get; set; }
+    public short Flag { get; set; }
 
     [Key]
     [StringLength(14)]
